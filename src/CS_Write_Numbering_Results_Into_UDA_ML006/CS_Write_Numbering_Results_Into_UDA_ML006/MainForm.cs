@@ -1,0 +1,847 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Globalization;
+using System.Linq;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using Tekla.Structures;
+using Tekla.Structures.Catalogs;
+using Tekla.Structures.Model;
+using Tekla.Structures.Model.UI;
+using Tekla.Structures.Filtering;
+using Tekla.Structures.Filtering.Categories;
+using T3D = Tekla.Structures.Geometry3d;
+using Tekla.Structures.Dialog;
+
+namespace CS_Write_Numbering_Results_Into_UDA_ML006
+{
+    public partial class MainForm : ApplicationFormBase
+    {
+        // ==========
+        // Properties
+        // ==========
+
+        public Tekla.Structures.Model.Events TSEvents
+        {
+            get { return modelEvents; }
+            protected set { modelEvents = value; }
+        }
+
+        //-------------------------------------
+        // SetUdaValue(ModelObject modelObject, string sUDAName, UdaType udaType, string sUDAValueAsText)
+        //-------------------------------------
+        private bool SetUdaValue(ModelObject modelObject, string sUDAName, AppConstants.UdaType udaType, string sUDAValueAsText)
+        {
+            bool bModificationResult = true;
+
+            switch (udaType)
+            {
+                case AppConstants.UdaType.String:
+                    bModificationResult = modelObject.SetUserProperty(sUDAName, sUDAValueAsText);
+                    break;
+                case AppConstants.UdaType.Double:
+                    double dUDAValueAsDouble;
+                    bModificationResult = double.TryParse(sUDAValueAsText, NumberStyles.Float, CultureInfo.InvariantCulture, out dUDAValueAsDouble);
+                    if (!bModificationResult)
+                        return bModificationResult;
+                    bModificationResult = modelObject.SetUserProperty(sUDAName, dUDAValueAsDouble);
+                    break;
+                case AppConstants.UdaType.Integer:
+                case AppConstants.UdaType.Option:
+                    int iUDAValueAsInteger;
+                    bModificationResult = int.TryParse(sUDAValueAsText, NumberStyles.Integer, CultureInfo.InvariantCulture, out iUDAValueAsInteger);
+                    if (!bModificationResult)
+                        return bModificationResult;
+                    bModificationResult = modelObject.SetUserProperty(sUDAName, iUDAValueAsInteger);
+                    break;
+            }
+            return bModificationResult;
+        }
+
+        //-------------------------------------
+        // ApplyPartProperty(Part part)
+        //-------------------------------------
+        private void ApplyPartProperty(Part part)
+        {
+            bool bModificationResult = true;
+            switch (assemblyPropertyToSet)
+            {
+                case AppConstants.ObjectPropertyToSet.Uda:
+                    bModificationResult = SetUdaValue(part, assemblyPropertyName, assemblyUdaType,
+                        newValue);
+                    break;
+                case AppConstants.ObjectPropertyToSet.Name:
+                    part.Name = newValue;
+                    bModificationResult = part.Modify();
+                    break;
+                case AppConstants.ObjectPropertyToSet.Class:
+                    part.Class = newValue;
+                    bModificationResult = part.Modify();
+                    break;
+                case AppConstants.ObjectPropertyToSet.Material:
+                    part.Material.MaterialString = newValue;
+                    bModificationResult = part.Modify();
+                    break;
+            }
+
+            if (!bModificationResult)
+            {
+                var message = string.Format(StringResources.GetString(9889),
+                    csLocalization.GetText(AppConstants.ErrorTitle), part.Identifier.ID);
+                Invoke(showExceptionDialog, message, ExceptionDialogBox.ExceptionDialogBoxButtons.CancelAndContinue);
+            }
+        }
+
+        //-------------------------------------
+        // ApplyReinforcementProperty(Part part)
+        //-------------------------------------
+        private void ApplyReinforcementProperty(Part part)
+        {
+            if (phasePropertyToSet == AppConstants.ObjectPropertyToSet.None ||
+                (phasePropertyToSet == AppConstants.ObjectPropertyToSet.Uda && phasePropertyName == string.Empty))
+                return;
+
+            switch (phasePropertyToSet)
+            {
+                case AppConstants.ObjectPropertyToSet.Uda:
+                    // Get Rebars, set the Uda
+                    var modelObjectEnumerator = part.GetReinforcements();
+                    while (modelObjectEnumerator.MoveNext())
+                    {
+                        Reinforcement reinf = modelObjectEnumerator.Current as Reinforcement;
+                        if (reinf == null) continue;
+                        bool bModificationResult = SetUdaValue(reinf, phasePropertyName, phaseUdaType,
+                            newValue);
+                        if (!bModificationResult)
+                        {
+                            var message = string.Format(StringResources.GetString(10006),
+                                csLocalization.GetText(AppConstants.ErrorTitle), reinf.Identifier.ID);
+                            Invoke(showExceptionDialog, message, ExceptionDialogBox.ExceptionDialogBoxButtons.CancelAndContinue);
+                        }
+                    }
+                    break;
+                case AppConstants.ObjectPropertyToSet.Name:
+                    modelObjectEnumerator = part.GetReinforcements();
+                    while (modelObjectEnumerator.MoveNext())
+                    {
+                        Reinforcement reinf = modelObjectEnumerator.Current as Reinforcement;
+                        if (reinf == null) continue;
+                        reinf.Name = newValue;
+                        var bModificationResult = reinf.Modify();
+                        if (!bModificationResult)
+                        {
+                            var message = string.Format(StringResources.GetString(10006),
+                                csLocalization.GetText(AppConstants.ErrorTitle), reinf.Identifier.ID);
+                            Invoke(showExceptionDialog, message, ExceptionDialogBox.ExceptionDialogBoxButtons.CancelAndContinue);
+                        }
+                    }
+                    break;
+                case AppConstants.ObjectPropertyToSet.Class:
+                    modelObjectEnumerator = part.GetReinforcements();
+                    while (modelObjectEnumerator.MoveNext())
+                    {
+                        Reinforcement reinf = modelObjectEnumerator.Current as Reinforcement;
+                        if (reinf == null) continue;
+                        int i;
+                        bool bModificationResult = int.TryParse(newValue, NumberStyles.Integer, CultureInfo.InvariantCulture, out i);
+                        if (bModificationResult)
+                        {
+                            reinf.Class = i;
+                            bModificationResult = reinf.Modify();
+                        }
+                        if (!bModificationResult)
+                        {
+                            var message = string.Format(StringResources.GetString(10006),
+                                csLocalization.GetText(AppConstants.ErrorTitle), reinf.Identifier.ID);
+                            Invoke(showExceptionDialog, message, ExceptionDialogBox.ExceptionDialogBoxButtons.CancelAndContinue);
+
+                        }
+                    }
+                    break;
+            }
+        }
+
+        //-------------------------------------
+        // ApplyWeldProperty(AssemblyEntry assemblyEntry)
+        //-------------------------------------
+        private void ApplyWeldProperty(AssemblyEntry assemblyEntry)
+        {
+            if (weldPropertyTarget == AppConstants.WeldPropertyToSet.None ||
+                (weldPropertyTarget == AppConstants.WeldPropertyToSet.Uda && weldPropertyName == string.Empty))
+                return;
+
+            List<BaseWeld> welds = new List<BaseWeld>();
+            CollectWelds(assemblyEntry.MainPart, welds);
+            foreach (Part secondary in assemblyEntry.Secondaries)
+            {
+                CollectWelds(secondary, welds);
+            }
+
+            bool bModificationResult = true;
+            foreach (BaseWeld weld in welds)
+            {
+                switch (weldPropertyTarget)
+                {
+                    case AppConstants.WeldPropertyToSet.Uda:
+                        bModificationResult = SetUdaValue(weld, weldPropertyName, weldUdaType,
+                            newValue);
+                        break;
+                    case AppConstants.WeldPropertyToSet.Prefix:
+                        weld.PrefixAboveLine = newValue;
+                        weld.PrefixBelowLine = newValue;
+                        bModificationResult = weld.Modify();
+                        break;
+                    case AppConstants.WeldPropertyToSet.ReferenceText:
+                        weld.ReferenceText = newValue;
+                        bModificationResult = weld.Modify();
+                        break;
+                }
+
+                if (!bModificationResult)
+                {
+                    var message = string.Format(StringResources.GetString(10033),
+                        csLocalization.GetText(AppConstants.ErrorTitle),
+                        weld.Identifier.ID);
+                    Invoke(showExceptionDialog, message, ExceptionDialogBox.ExceptionDialogBoxButtons.CancelAndContinue);
+                }
+            }
+        }
+
+        //-------------------------------------
+        // NumberAssembly(int i)
+        //-------------------------------------
+        private void NumberAssembly(int i)
+        {
+            AssemblyEntry entry = assemblyEntries[i];
+            bool bHasValue = ResolvePropertyValue(entry.MainPart);
+            if (!bHasValue)
+            {
+                var message = string.Format(StringResources.GetString(9889),
+                    csLocalization.GetText(AppConstants.FooterText), entry.MainPart.Identifier.ID);
+                Invoke(showExceptionDialog, message,
+                        ExceptionDialogBox.ExceptionDialogBoxButtons.OnlyCancel);
+                return;
+            }
+
+            for (int j = 0; j < entry.Secondaries.Count; j++)
+            {
+                // if cancel requested, cancel now
+                if (IsCancelRequested())
+                    return;
+                ApplyPartProperty(entry.Secondaries[j]);
+                ApplyReinforcementProperty(entry.Secondaries[j]);
+                UpdateProgress();
+            }
+
+            ApplyReinforcementProperty(entry.MainPart);
+            ApplyWeldProperty(entry);
+        }
+
+        //-------------------------------------
+        // ApplyPositionSubstring(int i)
+        //-------------------------------------
+        private void ApplyPositionSubstring(int i)
+        {
+            Part part = partEntries[i].Part2;
+            string mainResult = "";
+            string output = "";
+
+            switch (positionType)
+            {
+                case AppConstants.PositionType.PartPosition:
+                    part.GetReportProperty(StringResources.GetString(10067), ref mainResult);
+                    break;
+                case AppConstants.PositionType.AssemblyPosition:
+                    part.GetReportProperty(StringResources.GetString(10076), ref mainResult);
+                    break;
+            }
+
+            var resultLength = mainResult.Length;
+            var beginPosition = partStartNumber;
+            var offsetEnd = assemblyIncrement;
+            var startDigit = assemblyStartNumber;
+            var endDigit = partIncrement;
+
+            if (beginPosition >= resultLength || beginPosition < 0)
+                beginPosition = 0;
+            if (offsetEnd >= resultLength || offsetEnd < 0)
+                offsetEnd = 0;
+
+            // If incorrect :  set default values
+            if (startDigit < 1 || startDigit > resultLength || endDigit < 1 ||
+                endDigit > resultLength || startDigit > endDigit)
+            {
+                startDigit = resultLength + 1; // # none of the # of digits will fall inside
+                endDigit = 0; // # none of the # of digits will fall inside
+            }
+
+            int loopIndex;
+            for (loopIndex = 0; loopIndex < resultLength; loopIndex++)
+            {
+                if (loopIndex >= beginPosition && loopIndex < resultLength - offsetEnd)
+                {
+                    // skip the digits inside the range to remove
+                    if (!(loopIndex + 1 >= startDigit && loopIndex + 1 <= endDigit))
+                    {
+                        output += mainResult[loopIndex];
+                    }
+                }
+            }
+
+            // Assign string UDA
+            bool bModificationResult = true;
+            try
+            {
+                bModificationResult = part.SetUserProperty(positionUdaName, output);
+            }
+            catch (Exception)
+            {
+                bModificationResult = false;
+            }
+
+            if (!bModificationResult)
+            {
+                var message = String.Format(StringResources.GetString(9889),
+                    csLocalization.GetText(AppConstants.WarningTitle),
+                    part.Identifier.ID);
+                Invoke(showExceptionDialog, message, ExceptionDialogBox.ExceptionDialogBoxButtons.CancelAndContinue);
+            }
+        }
+
+        //-------------------------------------
+        // NumberRebars(int i)
+        //-------------------------------------
+        private void NumberRebars(int i)
+        {
+            string prefixString = String.Empty;
+            string postfixString = String.Empty;
+            string mainResult = String.Empty;
+
+            if (rebarAction == AppConstants.RebarAction.CleanUp)
+                mainResult = String.Empty;
+
+            if (rebarAction != AppConstants.RebarAction.CleanUp && rebarAction != AppConstants.RebarAction.LeaveUnchanged)
+            {
+                if (rebarNumberingSpec != StringResources.GetString(9657))
+                {
+                    var pos = rebarNumberingSpec.Length - 1;
+                    prefixString = rebarNumberingSpec.Substring(pos, 1);
+                }
+                if (rebarPrefixEnd != StringResources.GetString(9657))
+                {
+                    var pos = rebarPrefixEnd.Length - 1;
+                    postfixString = rebarPrefixEnd.Substring(pos, 1);
+                }
+            }
+
+            if (rebarAction == AppConstants.RebarAction.MakeEqualToText)
+                mainResult = rebarActionText;
+            if (rebarAction == AppConstants.RebarAction.AddPourPhase && i >= 0)
+            {
+                var part = partEntries[i].Part2;
+                part.Select();
+                int value = part.PourPhase;
+                mainResult = value.ToString();
+            }
+
+            // Iterate in rebar list
+            for (int j = 0; j < reinforcements.Count; j++)
+            {
+                if (rebarAction == AppConstants.RebarAction.MakeEqualToDiameter)
+                {
+                    if (reinforcements[j] is SingleRebar)
+                    {
+                        mainResult = ((SingleRebar)reinforcements[j]).Size;
+                    }
+
+                    if (reinforcements[j] is BaseRebarGroup)
+                    {
+                        mainResult = ((BaseRebarGroup)reinforcements[j]).Size;
+                    }
+
+                    if (reinforcements[j] is RebarStrand)
+                    {
+                        mainResult = ((RebarStrand)reinforcements[j]).Size;
+                    }
+                }
+                else if ((rebarAction == AppConstants.RebarAction.AddPhaseNumber || rebarAction == AppConstants.RebarAction.AddPhaseName))
+                {
+                    //Variable for holding phase
+                    Tekla.Structures.Model.Phase phase;
+
+                    if ((reinforcements[j] != null) &&
+                        ((ModelObject)reinforcements[j]).GetPhase(out phase))
+                    {
+                        mainResult = rebarAction == AppConstants.RebarAction.AddPhaseNumber ? phase.PhaseNumber.ToString() : phase.PhaseName;
+                    }
+                }
+                else if (rebarAction == AppConstants.RebarAction.AddModelOrganiserStorey)
+                {
+                    if (reinforcements[j] is SingleRebar)
+                    {
+                        ((ModelObject)(reinforcements[j] as SingleRebar)).GetReportProperty(StringResources.GetString(10019),
+                            ref mainResult);
+                    }
+                    else if (reinforcements[j] is BaseRebarGroup)
+                    {
+                        ((ModelObject)(reinforcements[j] as BaseRebarGroup)).GetReportProperty(StringResources.GetString(10019),
+                            ref mainResult);
+                    }
+                    else if (reinforcements[j] is RebarStrand)
+                    {
+                        ((ModelObject)(reinforcements[j] as RebarStrand)).GetReportProperty(StringResources.GetString(10019),
+                            ref mainResult);
+                    }
+                }
+                else if (rebarAction == AppConstants.RebarAction.AddRebarUDA)
+                {
+                    ((ModelObject)reinforcements[j]).GetReportProperty(rebarActionText, ref mainResult);
+                }
+                else if (i < 0 && rebarAction == AppConstants.RebarAction.AddPourPhase)
+                {
+                    if (reinforcements[j].Father is Part)
+                    {
+                        Part part = reinforcements[j].Father as Part;
+                        part.Select();
+                        int value = part.PourPhase;
+                        mainResult = value.ToString();
+                    }
+                    else
+                        mainResult = "";
+                }
+
+                string revisedPrefix = prefixString + mainResult + postfixString;
+                
+                if (rebarsAction == AppConstants.RebarsAction.AddPrefixAndStartNumber && rebarAction != AppConstants.RebarAction.CleanUp)
+                    revisedPrefix = reinforcements[j].NumberingSeries.Prefix + revisedPrefix;
+
+                reinforcements[j].NumberingSeries.Prefix = revisedPrefix;
+
+                if (applyToSelection)
+                {
+                    if (reinforcements[j] != null)
+                    {
+                        Tekla.Structures.Model.Phase phase;
+                        if (((ModelObject)reinforcements[j]).GetPhase(out phase))
+                        {
+                            var value = phase.PhaseNumber;
+                            var aStr = value.ToString(CultureInfo.InvariantCulture);
+                            ((ModelObject)reinforcements[j]).SetUserProperty(StringResources.GetString(9886), aStr);
+                        }
+                    }
+                }
+
+                if (!(reinforcements[j] is RebarMesh))
+                    ((ModelObject)reinforcements[j]).Modify();
+            }
+        }
+
+        //-------------------------------------
+        // NumberPartsInGroups(int i)
+        //-------------------------------------
+        private void NumberPartsInGroups(int i)
+        {
+            // put the main part into the same list as its secondaries for sorting
+            List<Part> allAdjacentParts = assemblyEntries[i].Secondaries;
+            allAdjacentParts.Add(assemblyEntries[i].MainPart);
+
+            string s_paternMark = string.Empty;
+            ((ModelObject)assemblyEntries[i].MainPart).GetReportProperty(StringResources.GetString(10076), ref s_paternMark);
+
+            List<List<Part>> updatedPartLists;
+            var updatedResults = GroupPartsByReport(allAdjacentParts, s_paternMark,
+                out updatedPartLists);
+
+            for (int j = 0; j < updatedPartLists.Count; j++)
+            {
+                updatedPartLists[j].Sort(ComparePartsByReport);
+                if (workflowReorder == AppConstants.WorkflowReorder.YesAscending)
+                    updatedResults[j].Sort(CompareIntAscending);
+                else
+                    updatedResults[j].Sort(CompareIntDescending);
+                for (int k = 0; k < updatedPartLists[j].Count; k++)
+                {
+                    WriteUserProperty(updatedPartLists[j][k], groupProperty, groupUdaType,
+                        updatedResults[j][k].ToString());
+                }
+            }
+        }
+
+        //-------------------------------------
+        // GroupPartsByReport(List<Part> weldGroup, string s_paternMark, out List<List<Part>> welds_lists)
+        //-------------------------------------
+        private List<List<int>> GroupPartsByReport(List<Part> weldGroup, string s_paternMark,
+            out List<List<Part>> welds_lists)
+        {
+            welds_lists = new List<List<Part>>();
+            welds_lists.Add(new List<Part>());
+            string ss = String.Empty;
+
+            List<string> assemblyNamesList = new List<string>(new string[] { s_paternMark });
+            int results = 0;
+            List<List<int>> refinements = new List<List<int>>();
+            refinements.Add(new List<int>());
+
+            for (int i = 0; i < weldGroup.Count; i++)
+            {
+                ((ModelObject)weldGroup[i]).GetReportProperty(StringResources.GetString(10076), ref ss);
+                string udaString = String.Empty;
+                bool b_modification_result2 = false;
+
+                // Local UDA
+                if (TryGetUdaValue(
+                    weldGroup[i], sortUdaType, sortProperty, out udaString))
+                {
+                    results = Convert.ToInt32(udaString, CultureInfo.InvariantCulture);
+                    b_modification_result2 = true;
+                }
+                else // UDA (double, int or string)
+                {
+                    b_modification_result2 = TryGetNumericProperty(weldGroup[i], sortProperty, out results);
+                }
+
+                if (b_modification_result2)
+                {
+                    if (ss != s_paternMark)
+                    {
+                        if (assemblyNamesList.Contains(ss))
+                        {
+                            int i_ref = assemblyNamesList.IndexOf(ss);
+                            welds_lists[i_ref].Add(weldGroup[i]);
+                            refinements[i_ref].Add(results);
+                        }
+                        else
+                        {
+                            assemblyNamesList.Add(ss);
+                            welds_lists.Add(new List<Part>(new Part[] { weldGroup[i] }));
+                            refinements.Add(new List<int>(new int[] { results }));
+                        }
+                    }
+                    else
+                    {
+                        welds_lists[0].Add(weldGroup[i]);
+                        refinements[0].Add(results);
+                    }
+                }
+            }
+
+            return refinements;
+        }
+
+        //-------------------------------------
+        // TryGetNumericProperty(Part part, string udaName, out int udaValue)
+        //-------------------------------------
+        private bool TryGetNumericProperty(Part part, string udaName, out int udaValue)
+        {
+            bool bUdaModificationResult;
+            udaValue = 0;
+
+            Hashtable ht_doubleUDAs = new Hashtable();
+            part.GetDoubleUserProperties(ref ht_doubleUDAs);
+            Hashtable ht_intUDAs = new Hashtable();
+            bool b_getintUDAs = part.GetIntegerUserProperties(ref ht_intUDAs);
+
+            if (ht_doubleUDAs.Contains(udaName))
+            {
+                double d_modificationResult = 0;
+                bUdaModificationResult = part.GetUserProperty(udaName, ref d_modificationResult);
+                udaValue = Convert.ToInt32(d_modificationResult);
+            }
+            else if (ht_intUDAs.Contains(udaName))
+            {
+                bUdaModificationResult = part.GetUserProperty(udaName, ref udaValue);
+            }
+            else
+            {
+                string stringUDAModificationResult = "";
+                bUdaModificationResult = part.GetUserProperty(udaName, ref stringUDAModificationResult);
+
+                if (stringUDAModificationResult != String.Empty & bUdaModificationResult)
+                    udaValue = Convert.ToInt32(stringUDAModificationResult.Split(',')[0]);
+            }
+
+            return bUdaModificationResult;
+        }
+
+        //-------------------------------------
+        // ComparePartsByReport(Part x, Part y)
+        //-------------------------------------
+        private int ComparePartsByReport(Part x, Part y)
+        {
+            int result = 0;
+            int numX = 0;
+            ((ModelObject)x).GetReportProperty(reorderProperty, ref numX);
+            int numY = 0;
+            ((ModelObject)y).GetReportProperty(reorderProperty, ref numY);
+            if (numX < numY)
+            {
+                result = -1;
+            }
+            else
+            {
+                if (numX > numY)
+                    result = 1;
+            }
+
+            return result;
+        }
+
+        //-------------------------------------
+        // CompareIntAscending(int x, int y)
+        //-------------------------------------
+        private int CompareIntAscending(int x, int y)
+        {
+            int result = 0;
+            int xInt = x;
+            int yInt = y;
+            if (xInt < yInt)
+            {
+                result = -1;
+            }
+            else
+            {
+                if (x > y)
+                    result = 1;
+            }
+
+            return result;
+        }
+
+        //-------------------------------------
+        // CompareIntDescending(int x, int y)
+        //-------------------------------------
+        private int CompareIntDescending(int x, int y)
+        {
+            int result = 0;
+            int xInt = x;
+            int yInt = y;
+            if (xInt < yInt)
+            {
+                result = 1;
+            }
+            else
+            {
+                if (xInt > yInt)
+                    result = -1;
+            }
+
+            return result;
+        }
+
+        //-----
+        // RunNumbering
+        //-----
+        private void RunNumbering()
+        {
+            int numb_waitms = 500;
+
+            Thread.Sleep(numb_waitms);
+
+            // reset all variables to default
+            model2 = new Model();
+            partEntries = new List<PartEntry>();
+            reinforcements = new List<Reinforcement>();
+            initialAssemblyCount = 0;
+            initialPartCount = 0;
+            maxNumber = 0;
+            processedRebarCount = 0;
+
+            if (numberingMode == AppConstants.NumberingMode.UsePrefixSettings)
+            {
+                CollectSelectedParts();
+                if (partEntries.Count == 0 && !m_UserClickedCancelButton)
+                    Invoke(showMessageBox,
+                        csLocalization.GetText(AppConstants.TitleText));
+            }
+            else if (numberingMode == AppConstants.NumberingMode.ModifyAssemblyPosition)
+            {
+                AddAllParts();
+            }
+            else if (numberingMode == AppConstants.NumberingMode.RebarNumberingOnly)
+            {
+                CollectSelectedReinforcements();
+                if (reinforcements.Count == 0 && !m_UserClickedCancelButton)
+                    Invoke(showMessageBox,
+                        csLocalization.GetText(AppConstants.HeaderText));
+            }
+
+            // stop if there aren't any parts or rebars
+            if (partEntries.Count < 1 && reinforcements.Count < 1)
+                return;
+
+            if (HasObjectProperties() || applyAssemblyNumbering || HasWorkflowReorder())
+            {
+                assemblyEntries = new List<AssemblyEntry>();
+                CollectAssemblies();
+            }
+
+            CountProgressSteps();
+
+            int i;
+            if (isRunning)
+            {
+                idNumberPairs = new List<IdNumberPair>();
+                numberCounter = NumberAllParts();
+                for (i = 0; i < partEntries.Count; i++)
+                {
+                    if (IsCancelRequested())
+                        return;
+                    AssignNumber(i);
+                    UpdateProgress();
+                }
+            }
+
+            if (prefixAction != AppConstants.PrefixAction.LeaveUnchanged)
+            {
+                for (i = 0; i < partEntries.Count; i++)
+                {
+                    if (IsCancelRequested())
+                        return;
+                    UpdatePartPrefix(i);
+                    UpdateProgress();
+                }
+            }
+
+            if (assemblyPrefixAction != AppConstants.PrefixAssemblyAction.LeaveUnchanged)
+            {
+                for (i = 0; i < partEntries.Count; i++)
+                {
+                    if (IsCancelRequested())
+                        return;
+                    UpdateAssemblyPrefix(i);
+                    UpdateProgress();
+                }
+            }
+
+            if (partStartNumberAction != AppConstants.StartNumberAction.LeaveUnchanged ||
+                assemblyStartNumberAction != AppConstants.StartNumberAction.LeaveUnchanged)
+            {
+                for (i = 0; i < partEntries.Count; i++)
+                {
+                    if (IsCancelRequested())
+                        return;
+                    UpdateStartNumbers(i);
+                    UpdateProgress();
+                }
+            }
+
+            if (prefixAction != AppConstants.PrefixAction.LeaveUnchanged ||
+                assemblyPrefixAction != AppConstants.PrefixAssemblyAction.LeaveUnchanged ||
+                partStartNumberAction != AppConstants.StartNumberAction.LeaveUnchanged ||
+                assemblyStartNumberAction != AppConstants.StartNumberAction.LeaveUnchanged)
+            {
+                ModifyParts();
+            }
+
+            if (applyPartNumbering)
+            {
+                for (i = 0; i < partEntries.Count; i++)
+                {
+                    if (IsCancelRequested())
+                        return;
+                    WritePhaseUda(i);
+                    UpdateProgress();
+                }
+            }
+
+            if (applyAssemblyNumbering)
+            {
+                for (i = 0; i < assemblyEntries.Count; i++)
+                {
+                    if (IsCancelRequested())
+                        return;
+                    UpdatePhases(i);
+                    UpdateProgress();
+                }
+            }
+
+            if (HasUdaSlotEnabled())
+            {
+                for (i = 0; i < partEntries.Count; i++)
+                {
+                    if (IsCancelRequested())
+                        return;
+                    ApplyPartNumbering(i);
+                    UpdateProgress();
+                }
+            }
+
+            if (IsObjectOptionEnabled())
+            {
+                NumberWelds();
+            }
+
+            if (HasObjectProperties())
+            {
+                for (i = 0; i < assemblyEntries.Count; i++)
+                {
+                    if (IsCancelRequested())
+                        return;
+                    NumberAssembly(i);
+                }
+            }
+
+            if (HasPositionRange())
+            {
+                for (i = 0; i < partEntries.Count; i++)
+                {
+                    if (IsCancelRequested())
+                        return;
+                    ApplyPositionSubstring(i);
+                    UpdateProgress();
+                }
+            }
+
+            if (HasRebarAction())
+            {
+                pendingIds = new List<int>();
+                previousIds = new List<int>();
+                if (numberingMode != AppConstants.NumberingMode.RebarNumberingOnly)
+                {
+                    // For all selected parts
+                    for (i = 0; i < partEntries.Count; i++)
+                    {
+                        // Init
+                        reinforcements = new List<Reinforcement>();
+                        if (IsCancelRequested())
+                            return;
+                        CollectPartAndSubParts(partEntries[i].Part2);
+                        if (reinforcements != null && reinforcements.Count > 0)
+                        {
+                            NumberRebars(i);
+                        }
+
+                        UpdateProgress();
+                    }
+                }
+                else
+                {
+                    if (IsCancelRequested())
+                        return;
+                    if (reinforcements != null && reinforcements.Count > 0)
+                        NumberRebars(-1);
+                    UpdateProgress();
+                }
+            }
+
+            if (HasWorkflowReorder())
+            {
+                for (i = 0; i < assemblyEntries.Count; i++)
+                {
+                    if (IsCancelRequested())
+                        return;
+                    NumberPartsInGroups(i);
+                    UpdateProgress();
+                }
+            }
+
+            if (IsCancelRequested())
+                return;
+            model2.CommitChanges();
+            Thread.Sleep(250);
+        }
+    }
+}
