@@ -5,12 +5,10 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Text;
 using Tekla.Structures;
-using Tekla.Structures.Catalogs;
 using Tekla.Structures.Dialog;
 using Tekla.Structures.Dialog.UIControls;
 using Tekla.Structures.Model;
 using Tekla.Structures.Model.UI;
-using Tekla.Structures.Datatype;
 
 namespace CS_Write_Numbering_Results_Into_UDA_ML006
 {
@@ -320,7 +318,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
         {
             int highestNumber = 0;
 
-            if (numberingMode == AppConstants.NumberingMode.Selected)
+            if (numberingMode == AppConstants.NumberingMode.NumberPartsWithSameName)
             {
                 for (int i = 0; i < partEntries.Count; i++)
                 {
@@ -337,7 +335,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
                     UpdateProgress();
                 }
             }
-            else if (numberingMode == AppConstants.NumberingMode.All)
+            else if (numberingMode == AppConstants.NumberingMode.NumberAllParts)
             {
                 List<Part> parts = GetAllParts();
                 for (int i = 0; i < parts.Count; i++)
@@ -461,7 +459,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
             string prefix = partEntries[index].Part2.PartNumber.Prefix;
             Phase phase;
 
-            if (prefixAction == AppConstants.PrefixAction.AddPhase)
+            if (prefixAction == AppConstants.PrefixAction.CleanUpAndAddPhase)
             {
                 partEntries[index].Part2.GetPhase(out phase);
                 int position = prefix.LastIndexOfAny(SeparatorChars);
@@ -509,7 +507,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
         {
             string prefix = partEntries[index].Part2.AssemblyNumber.Prefix;
 
-            if (assemblyPrefixAction == AppConstants.PrefixAssemblyAction.AddPhase)
+            if (assemblyPrefixAction == AppConstants.PrefixAssemblyAction.CleanUpAndAddPhase)
             {
                 Phase phase;
                 partEntries[index].Part2.GetPhase(out phase);

@@ -322,6 +322,16 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 
 
+		private void OnTeklaStructuresExit()
+
+		{
+
+			this.closeDialogDelegate();
+
+		}  // End of OnTeklaStructuresExit()
+
+
+
 		private void ReadNumberingSettings()
 
 		{
@@ -524,7 +534,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 			this.phaseOptions = AppConstants.ExtendedChoices[this.optionsCombo.SelectedIndex];
 
-			this.counterScope = (this.objectCombo.SelectedIndex == 0 ? AppConstants.ObjectKind.Part : AppConstants.ObjectKind.Assembly);
+			this.counterScope = (this.objectCombo.SelectedIndex == 0 ? AppConstants.ObjectKind.Main : AppConstants.ObjectKind.Secondary);
 
 			this.numberingMode2 = (this.udaCombo.SelectedIndex == 0 ? AppConstants.WeldKind.Separate : AppConstants.WeldKind.Combined);
 
@@ -930,7 +940,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 		{
 
-			this.workflowReorder = AppConstants.WorkflowReorder.NoAction;
+			this.workflowReorder = AppConstants.WorkflowReorder.No;
 
 			if(Enum.IsDefined(typeof(AppConstants.WorkflowReorder), this.detailsSortCombo.SelectedIndex))
 
@@ -1414,7 +1424,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 		{
 
-			if ( this.workflowReorder == AppConstants.WorkflowReorder.NoAction )
+			if ( this.workflowReorder == AppConstants.WorkflowReorder.No )
 
 			{
 

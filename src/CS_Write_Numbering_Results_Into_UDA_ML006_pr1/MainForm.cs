@@ -105,7 +105,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
                 int lastNumber = 0;
 
-                if (numberingMode2 == AppConstants.Orientation.TopDown)
+                if (numberingMode2 == AppConstants.WeldKind.Combined)
                 {
                     for (int p = 0; p < group.Parts.Count; p++)
                     {
@@ -129,8 +129,8 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
                                 if (recordIndex != -1)
                                 {
-                                    if ((counterScope == AppConstants.ConnectionState.LeftFirst && numberRecords[recordIndex].MainNumber == group.Number) ||
-                                        (counterScope == AppConstants.ConnectionState.RightFirst && numberRecords[recordIndex].SecondaryNumber == group.Number))
+                                    if ((counterScope == AppConstants.ObjectKind.Main && numberRecords[recordIndex].MainNumber == group.Number) ||
+                                        (counterScope == AppConstants.ObjectKind.Secondary && numberRecords[recordIndex].SecondaryNumber == group.Number))
                                     {
                                         target.Weld2.SetUserProperty(StringResources.GetString(9909), "");
                                         target.Weld2.ReferenceText = "";
@@ -156,7 +156,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
                     while (partWelds.MoveNext())
                     {
-                        WeldUpdate update = new WeldUpdate();
+                        WeldTarget update = new WeldTarget();
                         update.Weld2 = partWelds.Current as BaseWeld;
 
                         if (update.Weld2 != null && IsNumberedPart(update.Weld2.Identifier.ID, group.Number))
@@ -669,7 +669,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
                 case AppConstants.ObjectPropertyToSet.Profile:
                     value = part.Profile.ProfileString;
                     break;
-                case AppConstants.ObjectPropertyToSet.PositionCode:
+                case AppConstants.ObjectPropertyToSet.Uda:
                     result = TryGetUdaValue(part, objectUdaType, objectPropertyName, out value);
                     break;
                 case AppConstants.ObjectPropertyToSet.Phase:

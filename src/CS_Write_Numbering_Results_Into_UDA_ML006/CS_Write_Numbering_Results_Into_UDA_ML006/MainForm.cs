@@ -8,12 +8,8 @@ using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using Tekla.Structures;
-using Tekla.Structures.Catalogs;
 using Tekla.Structures.Model;
 using Tekla.Structures.Model.UI;
-using Tekla.Structures.Filtering;
-using Tekla.Structures.Filtering.Categories;
-using T3D = Tekla.Structures.Geometry3d;
 using Tekla.Structures.Dialog;
 
 namespace CS_Write_Numbering_Results_Into_UDA_ML006
@@ -42,7 +38,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
                 case AppConstants.UdaType.String:
                     bModificationResult = modelObject.SetUserProperty(sUDAName, sUDAValueAsText);
                     break;
-                case AppConstants.UdaType.Double:
+                case AppConstants.UdaType.Float:
                     double dUDAValueAsDouble;
                     bModificationResult = double.TryParse(sUDAValueAsText, NumberStyles.Float, CultureInfo.InvariantCulture, out dUDAValueAsDouble);
                     if (!bModificationResult)
@@ -100,7 +96,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
         //-------------------------------------
         private void ApplyReinforcementProperty(Part part)
         {
-            if (phasePropertyToSet == AppConstants.ObjectPropertyToSet.None ||
+            if (phasePropertyToSet == AppConstants.ObjectPropertyToSet.NoAction ||
                 (phasePropertyToSet == AppConstants.ObjectPropertyToSet.Uda && phasePropertyName == string.Empty))
                 return;
 
@@ -169,7 +165,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
         //-------------------------------------
         private void ApplyWeldProperty(AssemblyEntry assemblyEntry)
         {
-            if (weldPropertyTarget == AppConstants.WeldPropertyToSet.None ||
+            if (weldPropertyTarget == AppConstants.WeldPropertyToSet.NoAction ||
                 (weldPropertyTarget == AppConstants.WeldPropertyToSet.Uda && weldPropertyName == string.Empty))
                 return;
 
@@ -323,7 +319,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
             if (rebarAction == AppConstants.RebarAction.CleanUp)
                 mainResult = String.Empty;
 
-            if (rebarAction != AppConstants.RebarAction.CleanUp && rebarAction != AppConstants.RebarAction.LeaveUnchanged)
+            if (rebarAction != AppConstants.RebarAction.CleanUp && rebarAction != AppConstants.RebarAction.NoAction)
             {
                 if (rebarNumberingSpec != StringResources.GetString(9657))
                 {
@@ -415,7 +411,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
                 string revisedPrefix = prefixString + mainResult + postfixString;
                 
-                if (rebarsAction == AppConstants.RebarsAction.AddPrefixAndStartNumber && rebarAction != AppConstants.RebarAction.CleanUp)
+                if (rebarsAction == AppConstants.RebarsAction.Keep && rebarAction != AppConstants.RebarAction.CleanUp)
                     revisedPrefix = reinforcements[j].NumberingSeries.Prefix + revisedPrefix;
 
                 reinforcements[j].NumberingSeries.Prefix = revisedPrefix;
@@ -649,18 +645,18 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
             maxNumber = 0;
             processedRebarCount = 0;
 
-            if (numberingMode == AppConstants.NumberingMode.UsePrefixSettings)
+            if (numberingMode == AppConstants.NumberingMode.NumberAllParts)
             {
                 CollectSelectedParts();
                 if (partEntries.Count == 0 && !m_UserClickedCancelButton)
                     Invoke(showMessageBox,
                         csLocalization.GetText(AppConstants.TitleText));
             }
-            else if (numberingMode == AppConstants.NumberingMode.ModifyAssemblyPosition)
+            else if (numberingMode == AppConstants.NumberingMode.NumberPartsWithSameName)
             {
                 AddAllParts();
             }
-            else if (numberingMode == AppConstants.NumberingMode.RebarNumberingOnly)
+            else if (numberingMode == AppConstants.NumberingMode.NumberPartsWithSameNameAndProfile)
             {
                 CollectSelectedReinforcements();
                 if (reinforcements.Count == 0 && !m_UserClickedCancelButton)
@@ -694,7 +690,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
                 }
             }
 
-            if (prefixAction != AppConstants.PrefixAction.LeaveUnchanged)
+            if (prefixAction != AppConstants.PrefixAction.NoAction)
             {
                 for (i = 0; i < partEntries.Count; i++)
                 {
@@ -705,7 +701,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
                 }
             }
 
-            if (assemblyPrefixAction != AppConstants.PrefixAssemblyAction.LeaveUnchanged)
+            if (assemblyPrefixAction != AppConstants.PrefixAssemblyAction.NoAction)
             {
                 for (i = 0; i < partEntries.Count; i++)
                 {
@@ -716,8 +712,8 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
                 }
             }
 
-            if (partStartNumberAction != AppConstants.StartNumberAction.LeaveUnchanged ||
-                assemblyStartNumberAction != AppConstants.StartNumberAction.LeaveUnchanged)
+            if (partStartNumberAction != AppConstants.StartNumberAction.NoAction ||
+                assemblyStartNumberAction != AppConstants.StartNumberAction.NoAction)
             {
                 for (i = 0; i < partEntries.Count; i++)
                 {
@@ -728,10 +724,10 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
                 }
             }
 
-            if (prefixAction != AppConstants.PrefixAction.LeaveUnchanged ||
-                assemblyPrefixAction != AppConstants.PrefixAssemblyAction.LeaveUnchanged ||
-                partStartNumberAction != AppConstants.StartNumberAction.LeaveUnchanged ||
-                assemblyStartNumberAction != AppConstants.StartNumberAction.LeaveUnchanged)
+            if (prefixAction != AppConstants.PrefixAction.NoAction ||
+                assemblyPrefixAction != AppConstants.PrefixAssemblyAction.NoAction ||
+                partStartNumberAction != AppConstants.StartNumberAction.NoAction ||
+                assemblyStartNumberAction != AppConstants.StartNumberAction.NoAction)
             {
                 ModifyParts();
             }
@@ -799,7 +795,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
             {
                 pendingIds = new List<int>();
                 previousIds = new List<int>();
-                if (numberingMode != AppConstants.NumberingMode.RebarNumberingOnly)
+                if (numberingMode != AppConstants.NumberingMode.NumberPartsWithSameNameAndProfile)
                 {
                     // For all selected parts
                     for (i = 0; i < partEntries.Count; i++)

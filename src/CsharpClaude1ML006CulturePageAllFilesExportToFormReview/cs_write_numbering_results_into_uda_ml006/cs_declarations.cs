@@ -127,6 +127,25 @@ internal class AppConstants
             Horizontal,
             Vertical
         }
+        //Which objects are numbered (weldCombo):
+        public enum NumberingMode
+        {
+            NumberAllParts,                     //Selected parts; every part's stored number is read
+            NumberPartsWithSameName,            //All parts
+            NumberPartsWithSameNameAndProfile   //Selected reinforcing bars
+        }
+        //Weld numbers are grouped by the number of the main or the secondary part (objectCombo):
+        public enum ObjectKind
+        {
+            Main,
+            Secondary
+        }
+        //Existing weld numbers of a group are kept, or cleared first (udaCombo):
+        public enum WeldKind
+        {
+            Separate,
+            Combined
+        }
         public enum ProgressStage
         {
             Pending,

@@ -169,11 +169,11 @@ namespace pelnovel
             string newStr = String.Empty;
             newStr = System.Text.RegularExpressions.Regex.Replace(
                 input,  
-                @"(?""([^""]|"""")*""|'([^']|'')*')", 
+                @"(/\*.*?\*/|//[^\r\n]*|""([^""]|"""")*""|'([^']|'')*')", 
                 new MatchEvaluator(delegate(System.Text.RegularExpressions.Match match) {
-                    if (match.Value.StartsWith("\""))
+                    if (match.Value.StartsWith("/"))
                     {
-                        if (match.Value.StartsWith("\"\""))
+                        if (match.Value.StartsWith("//"))
                             return Environment.NewLine;
                         return "";
                     }
@@ -201,7 +201,7 @@ namespace pelnovel
             if (Directory.Exists(path))
                 if (File.Exists(path + @"\attributes"))
                 {
-                    String doc_ = FixNameDescription(LoadFile(path), true);
+                    String doc_ = FixNameDescription(LoadFile(path));
 
                     String name;
                     TargetTypes type = TargetTypes.STRING;

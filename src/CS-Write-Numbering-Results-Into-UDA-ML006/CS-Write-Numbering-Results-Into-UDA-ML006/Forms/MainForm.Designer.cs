@@ -1424,6 +1424,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
             this.settingsAuthorTextBox.Name = StringResources.GetString(13876);
             this.settingsAuthorTextBox.Size = new System.Drawing.Size(60, 20);
             this.settingsAuthorTextBox.TabIndex = 52;
+            this.settingsAuthorTextBox.Text = StringResources.GetString(8264);
             // 
             // settingsAuthorCombo
             // 
