@@ -387,7 +387,7 @@ internal static class StringResources
         { 14393, "reportStatusLabel" },
         { 14401, "reportFileLabel" },
         { 14408, "Write result to UDA" },
-        { 14420, "to character" },
+        { 14420, "to" },
         { 14434, "Cut characters at end" },
         { 14459, "reportFormatLabel" },
         { 14472, "reportOwnerLabel" },

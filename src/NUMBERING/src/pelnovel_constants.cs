@@ -10,12 +10,12 @@ namespace pelnovel
 		public const int DEF = int.MinValue;
 
 		/// <summary>
-		/// The version label, from the program's assembly version, e.g. "Version 1.0.0".
+		/// The version label, from the program's assembly version, e.g. "1.0.0".
 		/// </summary>
 		public static string GetProtectedVersion()
 		{
 			Version version = typeof(Constants).Assembly.GetName().Version;
-			return "Version " + version.Major + "." + version.Minor + "." + version.Build;
+			return version.Major + "." + version.Minor + "." + version.Build;
 		}
 	}
 }

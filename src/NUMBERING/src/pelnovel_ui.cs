@@ -38,18 +38,7 @@ namespace pelnovel
 
 		private void OnLoad(object sender, EventArgs e)
 		{
-			try
-			{
-				settings.Open();
-			}
-			catch (IOException)
-			{
-				return;
-			}
-			catch (UnauthorizedAccessException)
-			{
-				return;
-			}
+			settings.Open();
 			int x;
 			int y;
 			if (!int.TryParse((string)settings.Read(Key + ".X", string.Empty), NumberStyles.Integer, CultureInfo.InvariantCulture, out x)
@@ -72,19 +61,10 @@ namespace pelnovel
 		private void OnFormClosing(object sender, FormClosingEventArgs e)
 		{
 			Point point = form.WindowState == FormWindowState.Normal ? form.Location : form.RestoreBounds.Location;
-			try
-			{
-				settings.Open();
-				settings.Write(Key + ".X", point.X.ToString(CultureInfo.InvariantCulture));
-				settings.Write(Key + ".Y", point.Y.ToString(CultureInfo.InvariantCulture));
-				settings.Save();
-			}
-			catch (IOException)
-			{
-			}
-			catch (UnauthorizedAccessException)
-			{
-			}
+			settings.Open();
+			settings.Write(Key + ".X", point.X.ToString(CultureInfo.InvariantCulture));
+			settings.Write(Key + ".Y", point.Y.ToString(CultureInfo.InvariantCulture));
+			settings.Save();
 		}
 	}
 
