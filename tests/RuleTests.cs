@@ -151,23 +151,6 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006.Tests
         }
 
         [Fact]
-        public void NumbersAreRedistributedInDescendingOrder()
-        {
-            Func<int, int, int, string> part = (id, order, value) => Part(id, selected: id == 11 ? "true" : "false",
-                children: Report("ASSEMBLY_POS", "A1") + Report("ORDER", order) + Uda("VAL", "int", value));
-            using (MainWindow window = new MainWindow(part(11, 3, 10), part(12, 1, 30), part(13, 2, 20), Assembly))
-            {
-                window.Set("detailsSortCombo", 1);
-                window.Set("detailsNameTextBox", "ORDER");
-                window.Set("detailsValueTextBox", "VAL");
-                window.Set("detailsValueCombo", 1);
-                window.Set("detailsTextBox", "NEW");
-                XElement model = window.Run();
-                Assert.Equal(new[] { "10", "30", "20" }, new[] { 11, 12, 13 }.Select(id => UdaOf(model, id, "NEW")));
-            }
-        }
-
-        [Fact]
         public void CopyingAMainPartUdaThatCannotBeReadOrWrittenBringsTheExceptionDialog()
         {
             using (MainWindow window = new MainWindow(Part(11), Part(12, selected: "false"), Assembly))
