@@ -22,24 +22,10 @@ namespace pelnovel
 			serialNumberBox.Location = new Point(12, 35);
 			serialNumberBox.Size = new Size(336, 20);
 
-			Button okButton = new Button();
-			okButton.Text = "OK";
-			okButton.DialogResult = DialogResult.OK;
-			okButton.Location = new Point(192, 68);
-			okButton.Size = new Size(75, 23);
+			Button okButton = Dialogs.NewButton("OK", DialogResult.OK, 192, 68);
+			Button cancelButton = Dialogs.NewButton("Cancel", DialogResult.Cancel, 273, 68);
 
-			Button cancelButton = new Button();
-			cancelButton.Text = "Cancel";
-			cancelButton.DialogResult = DialogResult.Cancel;
-			cancelButton.Location = new Point(273, 68);
-			cancelButton.Size = new Size(75, 23);
-
-			Text = "Serial number";
-			ClientSize = new Size(360, 103);
-			FormBorderStyle = FormBorderStyle.FixedDialog;
-			MaximizeBox = false;
-			MinimizeBox = false;
-			StartPosition = FormStartPosition.CenterScreen;
+			Dialogs.SetFrame(this, "Serial number", new Size(360, 103));
 			Controls.Add(serialNumberLabel);
 			Controls.Add(serialNumberBox);
 			Controls.Add(okButton);
@@ -84,18 +70,9 @@ namespace pelnovel
 			showCheckBox.AutoSize = true;
 			showCheckBox.Location = new Point(12, 168);
 
-			Button okButton = new Button();
-			okButton.Text = "OK";
-			okButton.DialogResult = DialogResult.OK;
-			okButton.Location = new Point(313, 195);
-			okButton.Size = new Size(75, 23);
+			Button okButton = Dialogs.NewButton("OK", DialogResult.OK, 313, 195);
 
-			Text = "Licence";
-			ClientSize = new Size(400, 230);
-			FormBorderStyle = FormBorderStyle.FixedDialog;
-			MaximizeBox = false;
-			MinimizeBox = false;
-			StartPosition = FormStartPosition.CenterScreen;
+			Dialogs.SetFrame(this, "Licence", new Size(400, 230));
 			Controls.Add(messageLabel);
 			Controls.Add(emailBox);
 			Controls.Add(showCheckBox);
@@ -126,6 +103,30 @@ namespace pelnovel
 		public bool CheckShow
 		{
 			get { return showCheckBox.Checked; }
+		}
+	}
+
+	/// <summary>The parts the two licence dialogs share: a fixed, centred frame and a button that closes it.</summary>
+	internal static class Dialogs
+	{
+		public static Button NewButton(string text, DialogResult result, int x, int y)
+		{
+			Button button = new Button();
+			button.Text = text;
+			button.DialogResult = result;
+			button.Location = new Point(x, y);
+			button.Size = new Size(75, 23);
+			return button;
+		}
+
+		public static void SetFrame(Form form, string title, Size clientSize)
+		{
+			form.Text = title;
+			form.ClientSize = clientSize;
+			form.FormBorderStyle = FormBorderStyle.FixedDialog;
+			form.MaximizeBox = false;
+			form.MinimizeBox = false;
+			form.StartPosition = FormStartPosition.CenterScreen;
 		}
 	}
 }
