@@ -52,7 +52,7 @@ namespace Tekla.Structures.Model
             return new ModelObjectSelector(this);
         }
 
-        /// <summary>Writes model.xml back with every object as it is now.</summary>
+        /// <summary>Writes model.xml back: every object's own attributes as last modified, its UDAs, reports and phase as they are now.</summary>
         public bool CommitChanges()
         {
             if (!connected)
@@ -66,7 +66,13 @@ namespace Tekla.Structures.Model
                     new XAttribute("Name", phase.Value)));
             }
             foreach (ModelObject modelObject in Objects)
-                root.Add(modelObject.ToXml());
+            {
+                XElement element = modelObject.ToXml();
+                foreach (XAttribute saved in modelObject.Persisted.Attributes())
+                    if (saved.Name != "Phase")
+                        element.SetAttributeValue(saved.Name, saved.Value);
+                root.Add(element);
+            }
 
             File.WriteAllText(FilePath, "<?xml version=\"1.0\" encoding=\"utf-8\"?>" + Environment.NewLine + root + Environment.NewLine);
             return true;
@@ -96,6 +102,7 @@ namespace Tekla.Structures.Model
                 ModelObject modelObject = Create(element);
                 modelObject.FromXml(element);
                 modelObject.Owner = this;
+                modelObject.Persisted = modelObject.ToXml();
                 Objects.Add(modelObject);
             }
         }

@@ -26,12 +26,15 @@ namespace Tekla.Structures.Model
 
         internal Model Owner;
         internal bool Selected;
+        internal XElement Persisted;
 
         public Identifier Identifier { get; } = new Identifier();
 
-        /// <summary>Changes already live on the model's instance; true for an object of a model.</summary>
+        /// <summary>Keeps the object's own attributes as they are now for CommitChanges; true for an object of a model.</summary>
         public bool Modify()
         {
+            if (Owner != null)
+                Persisted = ToXml();
             return Owner != null;
         }
 
@@ -283,7 +286,7 @@ namespace Tekla.Structures.Model
         public NumberingSeries AssemblyNumber { get; } = new NumberingSeries();
         public int PourPhase { get; set; }
 
-        /// <summary>The assembly that lists the part as its main part or a secondary.</summary>
+        /// <summary>The assembly that lists the part as its main part or a secondary, else the part's own assembly.</summary>
         public Assembly GetAssembly()
         {
             if (Owner == null)
@@ -295,7 +298,7 @@ namespace Tekla.Structures.Model
                 if (assembly != null && assembly.Lists(Identifier.ID))
                     return assembly;
             }
-            return null;
+            return Assembly.Of(this);
         }
 
         /// <summary>The welds whose main or secondary object is the part.</summary>
@@ -384,6 +387,14 @@ namespace Tekla.Structures.Model
         private int mainPart;
         private List<int> secondaries = new List<int>();
         private List<int> subAssemblies = new List<int>();
+
+        /// <summary>The assembly of a part that no assembly lists: the part alone.</summary>
+        internal static Assembly Of(Part part)
+        {
+            Assembly assembly = new Assembly { Owner = part.Owner, mainPart = part.Identifier.ID };
+            assembly.Identifier.ID = -part.Identifier.ID;
+            return assembly;
+        }
 
         public ModelObject GetMainPart()
         {

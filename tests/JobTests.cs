@@ -123,11 +123,13 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006.Tests
         [Fact]
         public void AssemblyPhaseIsWrittenIntoEachPart()
         {
-            using (MainWindow window = new MainWindow(Part(11, phase: "2", selected: "false"), Part(12, phase: "1"),
+            using (MainWindow window = new MainWindow(Part(11, phase: "2", selected: "false"), Part(12, phase: "1"), Part(13, phase: "1"),
                 "<Assembly Id=\"100\" MainPart=\"11\" Secondaries=\"12\" />"))
             {
                 window.Set("weldNoteCombo", 1);
-                Assert.Equal("2", UdaOf(window.Run(), 12, "PHASE_NR"));
+                XElement model = window.Run();
+                Assert.Equal("2", UdaOf(model, 12, "PHASE_NR"));
+                Assert.Equal("1", UdaOf(model, 13, "PHASE_NR"));
             }
         }
 
@@ -217,7 +219,8 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006.Tests
         {
             using (MainWindow window = new MainWindow(Part(11), Part(12, selected: "false"),
                 "<Assembly Id=\"100\" MainPart=\"11\" Secondaries=\"12\" />",
-                "<Rebar Id=\"300\" Kind=\"SingleRebar\" Father=\"12\" Size=\"12\" Prefix=\"R\" Phase=\"2\" />"))
+                "<Rebar Id=\"300\" Kind=\"SingleRebar\" Father=\"12\" Size=\"12\" Prefix=\"R\" Phase=\"2\" />",
+                "<Rebar Id=\"301\" Kind=\"RebarMesh\" Father=\"12\" Size=\"12\" Prefix=\"M\" Phase=\"2\" />"))
             {
                 window.Set("separatorCombo", 2);
                 window.Set("separatorBox", "T");
@@ -225,6 +228,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006.Tests
                 window.Set("settingsVersionCombo", 1);
                 XElement model = window.Run();
                 Assert.Equal("R_T", (string)Find(model, 300).Attribute("Prefix"));
+                Assert.Equal("M", (string)Find(model, 301).Attribute("Prefix"));
                 Assert.Equal("2", UdaOf(model, 300, "PHASE_NR"));
             }
         }

@@ -20,6 +20,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006.Tests
         public readonly string Folder;
         public readonly MainForm Form;
         public string DialogText;
+        public int Dialogs;
 
         public MainWindow(params string[] objects)
         {
@@ -53,7 +54,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006.Tests
             Get<TextBox>(textBox).Text = text;
         }
 
-        /// <summary>Clicks Run; the button of a dialog that opens during the run (Cancel / Continue) is clicked when it shows.</summary>
+        /// <summary>Clicks Run; the button of each dialog that opens during the run (Cancel / Continue) is clicked when it shows.</summary>
         public XElement Run(string answer = null)
         {
             Timer timer = new Timer { Interval = 50 };
@@ -65,14 +66,22 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006.Tests
                     return;
                 if (dialog is ExceptionDialogBox)
                     DialogText = ((Label)Field(typeof(ExceptionDialogBox), "lblShapeCode").GetValue(dialog)).Text;
+                Dialogs++;
                 ((Button)Field(dialog.GetType(), answer == "Continue" ? "btnContinue" : "btnCancel").GetValue(dialog)).PerformClick();
-                answer = null;
+                if (dialog is ProgressDialogBox)
+                    answer = null;
             };
             timer.Start();
-            Get<Button>("runButton").PerformClick();
-            while (Form.backgroundWorkerUDANumbering.IsBusy)
-                Application.DoEvents();
-            timer.Dispose();
+            try
+            {
+                Get<Button>("runButton").PerformClick();
+                while (Form.backgroundWorkerUDANumbering.IsBusy)
+                    Application.DoEvents();
+            }
+            finally
+            {
+                timer.Dispose();
+            }
             return XDocument.Load(ModelFile).Root;
         }
 

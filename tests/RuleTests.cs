@@ -88,6 +88,21 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006.Tests
             }
         }
 
+        [Fact]
+        public void AnEmptyPlusMinusBoxCountsAsZeroAndADecimalLengthGoesIntoAnIntegerUda()
+        {
+            using (MainWindow window = new MainWindow(Part(11, children: Report("LENGTH", "6000.5"))))
+            {
+                window.Set("settingsAuthorTextBox", "");
+                window.Set("settingsValueTextCombo", 0);
+                window.Set("settingsNameTextBox", "LEN");
+                window.Set("settingsNameCombo", 1);
+                XElement model = window.Run("Continue");
+                Assert.Equal(0, window.Dialogs);
+                Assert.Equal("6000", UdaOf(model, 11, "LEN"));
+            }
+        }
+
         [Theory]
         [InlineData(0, 0, "11", "2", "1")]
         [InlineData(0, 1, "11", "1", "2")]
@@ -150,6 +165,49 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006.Tests
             }
         }
 
+        [Theory]
+        [InlineData(6, "L1", "")]
+        [InlineData(8, "M1", "")]
+        [InlineData(0, "R", "S")]
+        public void RebarPrefixOfARebarWithoutTheValueAndWithNoAction(int action, string rebar300, string rebar301)
+        {
+            using (MainWindow window = new MainWindow(Part(11), "<Assembly Id=\"100\" MainPart=\"11\" />",
+                "<Rebar Id=\"300\" Kind=\"SingleRebar\" Father=\"11\" Size=\"12\" Prefix=\"R\" Phase=\"2\">" + Uda("MARK", "string", "M1")
+                    + Report("LOCATION_BREAKDOWN_STRUCTURE.STOREY_NAME", "L1") + "</Rebar>",
+                "<Rebar Id=\"301\" Kind=\"RebarGroup\" Father=\"11\" Size=\"16\" Prefix=\"S\" Phase=\"1\" />"))
+            {
+                window.Set("separatorCombo", 2);
+                window.Set("prefixBox", 1);
+                window.Set("separatorCombo", action);
+                window.Set("separatorBox", "MARK");
+                window.Set("settingsVersionCombo", 1);
+                XElement model = window.Run();
+                Assert.Equal(rebar300, (string)Find(model, 300).Attribute("Prefix"));
+                Assert.Equal(rebar301, (string)Find(model, 301).Attribute("Prefix"));
+                Assert.Equal("1", UdaOf(model, 301, "PHASE_NR"));
+            }
+        }
+
+        [Theory]
+        [InlineData("double", 2)]
+        [InlineData("string", 1)]
+        public void RedistributionReadsADecimalSortUda(string type, int typeIndex)
+        {
+            Func<int, int, string, string> part = (id, order, value) => Part(id, selected: id == 11 ? "true" : "false",
+                children: Report("ASSEMBLY_POS", "A1") + Report("ORDER", order) + Uda("VAL", type, value));
+            using (MainWindow window = new MainWindow(part(11, 3, "1.5"), part(12, 1, "3.5"), part(13, 2, "2"),
+                "<Assembly Id=\"100\" MainPart=\"11\" Secondaries=\"12 13\" />"))
+            {
+                window.Set("detailsSortCombo", 2);
+                window.Set("detailsNameTextBox", "ORDER");
+                window.Set("detailsValueTextBox", "VAL");
+                window.Set("detailsValueCombo", typeIndex);
+                window.Set("detailsTextBox", "NEW");
+                XElement model = window.Run();
+                Assert.Equal(new[] { "3", "1", "2" }, new[] { 11, 12, 13 }.Select(id => UdaOf(model, id, "NEW")));
+            }
+        }
+
         [Fact]
         public void CopyingAMainPartUdaThatCannotBeReadOrWrittenBringsTheExceptionDialog()
         {
@@ -177,6 +235,23 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006.Tests
                 Assert.Null(UdaOf(model, 12, "CODE_NR"));
                 Assert.Equal("X1", (string)Find(model, 200).Attribute("PrefixAboveLine"));
             }
+            using (MainWindow window = new MainWindow(Part(11, children: Uda("CODE", "string", "X1")), Part(12, selected: "false"),
+                "<Assembly Id=\"100\" MainPart=\"11\" Secondaries=\"12\" />",
+                "<Weld Id=\"200\" Kind=\"Weld\" MainObject=\"11\" SecondaryObject=\"12\" />",
+                "<Weld Id=\"201\" Kind=\"Weld\" MainObject=\"11\" SecondaryObject=\"12\" />",
+                "<Rebar Id=\"300\" Kind=\"SingleRebar\" Father=\"12\" />", "<Rebar Id=\"301\" Kind=\"SingleRebar\" Father=\"12\" />"))
+            {
+                window.Set("filterModeCombo", 1);
+                window.Set("filterValueBox", "CODE");
+                window.Set("levelTwoCombo", 1);
+                window.Set("levelTwoValueBox", "CODE_NR");
+                window.Set("levelTwoTargetCombo", 1);
+                window.Set("levelThreeCombo", 1);
+                window.Set("levelThreeValueBox", "CODE_NR");
+                window.Set("levelThreeTargetCombo", 1);
+                window.Run("Cancel");
+                Assert.Equal(1, window.Dialogs);
+            }
         }
 
         [Fact]
@@ -191,6 +266,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006.Tests
                 "part(0, \"Part\")",
                 "#if (1)",
                 "#define(\"PART_UDA\", \"j_part\", distance, \"%f\", no, none, \"0.0\", \"0.0\")",
+                "\t#define(\"TAB_UDA\", \"Length (mm)\",\tinteger, \"%d\", no, none, \"0.0\", \"0.0\")",
                 "#endif",
                 "weld(0, \"Weld\")",
                 "#if (1)",
@@ -211,6 +287,8 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006.Tests
                     new System.Collections.Generic.List<Tekla.Structures.InpParser.TSModelObjectTypes> { Tekla.Structures.InpParser.TSModelObjectTypes.part });
                 Assert.True(parts.GetUdaType("PART_UDA", out type));
                 Assert.Equal(pelnovel.ParserInp.TargetTypes.FLOAT, type);
+                Assert.True(parts.GetUdaType("TAB_UDA", out type));
+                Assert.Equal(pelnovel.ParserInp.TargetTypes.INTEGER, type);
                 Assert.False(parts.GetUdaType("WELD_UDA", out type));
             }
             finally

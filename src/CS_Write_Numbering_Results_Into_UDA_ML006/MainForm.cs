@@ -722,7 +722,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 
 
-			this.numberingSpacing = double.Parse(this.settingsAuthorTextBox.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
+			double.TryParse(this.settingsAuthorTextBox.Text.Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out this.numberingSpacing);
 
 			if (this.settingsStatusCombo.SelectedIndex == 2)
 

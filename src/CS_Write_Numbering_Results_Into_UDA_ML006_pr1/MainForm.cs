@@ -483,7 +483,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
                         {
                             if (udaType == AppConstants.UdaType.Integer || udaType == AppConstants.UdaType.Option)
                             {
-                                int intValue = Convert.ToInt32(value.Split(',')[0]);
+                                int intValue = Convert.ToInt32(value.Split(',', '.')[0]);
                                 success = part.SetUserProperty(udaName, intValue);
                             }
                         }

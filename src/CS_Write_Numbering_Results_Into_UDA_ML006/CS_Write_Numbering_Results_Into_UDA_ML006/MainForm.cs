@@ -107,6 +107,8 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
                     var modelObjectEnumerator = part.GetReinforcements();
                     while (modelObjectEnumerator.MoveNext())
                     {
+                        if (IsCancelRequested())
+                            return;
                         Reinforcement reinf = modelObjectEnumerator.Current as Reinforcement;
                         if (reinf == null) continue;
                         bool bModificationResult = SetUdaValue(reinf, phasePropertyName, phaseUdaType,
@@ -123,6 +125,8 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
                     modelObjectEnumerator = part.GetReinforcements();
                     while (modelObjectEnumerator.MoveNext())
                     {
+                        if (IsCancelRequested())
+                            return;
                         Reinforcement reinf = modelObjectEnumerator.Current as Reinforcement;
                         if (reinf == null) continue;
                         reinf.Name = newValue;
@@ -139,6 +143,8 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
                     modelObjectEnumerator = part.GetReinforcements();
                     while (modelObjectEnumerator.MoveNext())
                     {
+                        if (IsCancelRequested())
+                            return;
                         Reinforcement reinf = modelObjectEnumerator.Current as Reinforcement;
                         if (reinf == null) continue;
                         int i;
@@ -179,6 +185,8 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
             bool bModificationResult = true;
             foreach (BaseWeld weld in welds)
             {
+                if (IsCancelRequested())
+                    return;
                 switch (weldPropertyTarget)
                 {
                     case AppConstants.WeldPropertyToSet.Uda:
@@ -376,6 +384,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
                 }
                 else if (rebarAction == AppConstants.RebarAction.AddModelOrganiserStorey)
                 {
+                    mainResult = String.Empty;
                     if (reinforcements[j] is SingleRebar)
                     {
                         ((ModelObject)(reinforcements[j] as SingleRebar)).GetReportProperty(StringResources.GetString(10019),
@@ -394,6 +403,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
                 }
                 else if (rebarAction == AppConstants.RebarAction.AddRebarUDA)
                 {
+                    mainResult = String.Empty;
                     ((ModelObject)reinforcements[j]).GetReportProperty(rebarActionText, ref mainResult);
                 }
                 else if (i < 0 && rebarAction == AppConstants.RebarAction.AddPourPhase)
@@ -411,7 +421,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
                 string revisedPrefix = prefixString + mainResult + postfixString;
                 
-                if (rebarsAction == AppConstants.RebarsAction.Keep && rebarAction != AppConstants.RebarAction.CleanUp)
+                if ((rebarsAction == AppConstants.RebarsAction.Keep && rebarAction != AppConstants.RebarAction.CleanUp) || rebarAction == AppConstants.RebarAction.NoAction)
                     revisedPrefix = reinforcements[j].NumberingSeries.Prefix + revisedPrefix;
 
                 reinforcements[j].NumberingSeries.Prefix = revisedPrefix;
@@ -491,7 +501,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
                 if (TryGetUdaValue(
                     weldGroup[i], sortUdaType, sortProperty, out udaString))
                 {
-                    results = Convert.ToInt32(udaString, CultureInfo.InvariantCulture);
+                    results = Convert.ToInt32(udaString.Split(',', '.')[0], CultureInfo.InvariantCulture);
                     b_modification_result2 = true;
                 }
                 else // UDA (double, int or string)
@@ -556,7 +566,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
                 bUdaModificationResult = part.GetUserProperty(udaName, ref stringUDAModificationResult);
 
                 if (stringUDAModificationResult != String.Empty & bUdaModificationResult)
-                    udaValue = Convert.ToInt32(stringUDAModificationResult.Split(',')[0]);
+                    udaValue = Convert.ToInt32(stringUDAModificationResult.Split(',', '.')[0]);
             }
 
             return bUdaModificationResult;

@@ -211,15 +211,16 @@ namespace pelnovel
                     unwId.Add("#if");
                     unwId.Add("#endif");
 
-                    String[] lines = doc_.Split(new String[] { Environment.NewLine }, System.StringSplitOptions.RemoveEmptyEntries);
+                    String[] lines = doc_.Split(new String[] { "\r\n", "\n" }, System.StringSplitOptions.RemoveEmptyEntries);
                     for (int i = 0; i < lines.Length; i++)
                     {
-                        String[] items = lines[i].Split(new char[] { '(' }, System.StringSplitOptions.RemoveEmptyEntries);
+                        String[] items = lines[i].Split(new char[] { '(' }, 2, System.StringSplitOptions.RemoveEmptyEntries);
 
                         // Remove spaces and line breaks
                         items[0] = items[0].Replace(" ", String.Empty);
                         items[0] = items[0].Replace("\n", String.Empty);
                         items[0] = items[0].Replace("\r", String.Empty);
+                        items[0] = items[0].Replace("\t", String.Empty);
 
                         // Searching #if #endif
                         if (items[0] == "#if")
@@ -247,7 +248,7 @@ namespace pelnovel
                                 continue;
 
                             // Get type
-                            temp[2] = temp[2].Replace(" ", String.Empty);
+                            temp[2] = temp[2].Replace(" ", String.Empty).Replace("\t", String.Empty);
                             type = GetType(temp[2].ToLower());
 
                             if (!udaList.ContainsKey(name))
