@@ -234,19 +234,22 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006.Tests
         }
 
         [Theory]
-        [InlineData(2, "30", "10", "20")]
-        [InlineData(1, "10", "30", "20")]
-        public void NumbersAreRedistributedWithinTheAssemblyAscendingOrDescending(int direction, string part11, string part12, string part13)
+        [InlineData(2, "int", 1, "", "30", "10", "20")]
+        [InlineData(1, "int", 1, "", "10", "30", "20")]
+        [InlineData(2, "double", 2, ".5", "30", "10", "20")]
+        [InlineData(2, "string", 1, ".5", "30", "10", "20")]
+        public void NumbersAreRedistributedWithinTheAssemblyAscendingOrDescending(int direction, string type, int typeIndex, string fraction,
+            string part11, string part12, string part13)
         {
             Func<int, int, int, string> part = (id, order, value) => Part(id, selected: id == 11 ? "true" : "false",
-                children: Report("ASSEMBLY_POS", "A1") + Report("ORDER", order) + Uda("VAL", "int", value));
+                children: Report("ASSEMBLY_POS", "A1") + Report("ORDER", order) + Uda("VAL", type, value + fraction));
             using (MainWindow window = new MainWindow(part(11, 3, 10), part(12, 1, 30), part(13, 2, 20),
                 "<Assembly Id=\"100\" MainPart=\"11\" Secondaries=\"12 13\" />"))
             {
                 window.Set("detailsSortCombo", direction);
                 window.Set("detailsNameTextBox", "ORDER");
                 window.Set("detailsValueTextBox", "VAL");
-                window.Set("detailsValueCombo", 1);
+                window.Set("detailsValueCombo", typeIndex);
                 window.Set("detailsTextBox", "NEW");
                 XElement model = window.Run();
                 Assert.Equal(new[] { part11, part12, part13 }, new[] { 11, 12, 13 }.Select(id => UdaOf(model, id, "NEW")));

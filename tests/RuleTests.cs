@@ -188,26 +188,6 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006.Tests
             }
         }
 
-        [Theory]
-        [InlineData("double", 2)]
-        [InlineData("string", 1)]
-        public void RedistributionReadsADecimalSortUda(string type, int typeIndex)
-        {
-            Func<int, int, string, string> part = (id, order, value) => Part(id, selected: id == 11 ? "true" : "false",
-                children: Report("ASSEMBLY_POS", "A1") + Report("ORDER", order) + Uda("VAL", type, value));
-            using (MainWindow window = new MainWindow(part(11, 3, "1.5"), part(12, 1, "3.5"), part(13, 2, "2"),
-                "<Assembly Id=\"100\" MainPart=\"11\" Secondaries=\"12 13\" />"))
-            {
-                window.Set("detailsSortCombo", 2);
-                window.Set("detailsNameTextBox", "ORDER");
-                window.Set("detailsValueTextBox", "VAL");
-                window.Set("detailsValueCombo", typeIndex);
-                window.Set("detailsTextBox", "NEW");
-                XElement model = window.Run();
-                Assert.Equal(new[] { "3", "1", "2" }, new[] { 11, 12, 13 }.Select(id => UdaOf(model, id, "NEW")));
-            }
-        }
-
         [Fact]
         public void CopyingAMainPartUdaThatCannotBeReadOrWrittenBringsTheExceptionDialog()
         {
