@@ -145,158 +145,158 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
              
         private void OnSourceModeChanged(object sender, EventArgs e)
         {            
-            if(sourceModeCombo.SelectedIndex == 0) // -No-
+            if(partStartNumberActionCombo.SelectedIndex == 0) // -No-
             {
-                sourceValueBox.Enabled = false;
+                partStartNumberTextBox.Enabled = false;
             }
             else
             {
-                sourceValueBox.Enabled = true;
+                partStartNumberTextBox.Enabled = true;
             }
         }
         private void OnTargetModeChanged(object sender, EventArgs e)
         {
-            if (targetModeCombo.SelectedIndex == 0) // -No-
+            if (assemblyStartNumberActionCombo.SelectedIndex == 0) // -No-
             {
-                targetValueBox.Enabled = false;
+                assemblyStartNumberTextBox.Enabled = false;
             }
             else
             {
-                targetValueBox.Enabled = true;
+                assemblyStartNumberTextBox.Enabled = true;
             }
         }        
         private void OnFirstModeChanged(object sender, EventArgs e)
         {
-            var lastIndex = modeOneCombo.SelectedIndex;
+            var lastIndex = partPrefixActionCombo.SelectedIndex;
             const int allGroups = 2;
             
-            if (lastIndex == allGroups || modeOneCombo.SelectedIndex == 3)
+            if (lastIndex == allGroups || partPrefixActionCombo.SelectedIndex == 3)
             {
-                modeOneValueBox.Enabled = true;
+                partPrefixTextBox.Enabled = true;
             }
             else
             {
-                modeOneValueBox.Enabled = false;
+                partPrefixTextBox.Enabled = false;
             }
         }
         private void OnSecondModeChanged(object sender, EventArgs e)
         {
-            var lastIndex = modeTwoCombo.SelectedIndex;
+            var lastIndex = assemblyPrefixActionCombo.SelectedIndex;
             const int allGroups = 2;
 
-            if (lastIndex == allGroups || modeTwoCombo.SelectedIndex == 3)
+            if (lastIndex == allGroups || assemblyPrefixActionCombo.SelectedIndex == 3)
             {
-                modeTwoValueBox.Enabled = true;
+                assemblyPrefixTextBox.Enabled = true;
             }
             else
             {
-                modeTwoValueBox.Enabled = false;
+                assemblyPrefixTextBox.Enabled = false;
             }
         }
         private void OnFilterModeChanged(object sender, EventArgs e)
         {
-            if(filterModeCombo.SelectedIndex == 0) // -No-
+            if(mainPartPropertyCombo.SelectedIndex == 0) // -No-
             {
-                filterValueBox.Enabled = false;
-                filterTargetCombo.Enabled = false;
+                mainPartUdaTextBox.Enabled = false;
+                mainPartUdaTypeCombo.Enabled = false;
 
-                levelOneCombo.Enabled = false;
-                levelOneValueBox.Enabled = false;
-                levelOneTargetCombo.Enabled = false;
+                secondaryPropertyCombo.Enabled = false;
+                secondaryUdaTextBox.Enabled = false;
+                secondaryUdaTypeCombo.Enabled = false;
 
-                levelTwoCombo.Enabled = false;
-                levelTwoValueBox.Enabled = false;
-                levelTwoTargetCombo.Enabled = false;
+                rebarPropertyCombo.Enabled = false;
+                rebarUdaTextBox.Enabled = false;
+                rebarUdaTypeCombo.Enabled = false;
 
-                levelThreeCombo.Enabled = false;
-                levelThreeValueBox.Enabled = false;
-                levelThreeTargetCombo.Enabled = false;
+                weldPropertyCombo.Enabled = false;
+                weldUdaTextBox.Enabled = false;
+                weldUdaTypeCombo.Enabled = false;
             }
             else
             {
-                bool value = (filterModeCombo.SelectedIndex == 1);
-                filterValueBox.Enabled = value;
-                filterTargetCombo.Enabled = value;
+                bool value = (mainPartPropertyCombo.SelectedIndex == 1);
+                mainPartUdaTextBox.Enabled = value;
+                mainPartUdaTypeCombo.Enabled = value;
 
-                levelOneCombo.Enabled = true;
-                bool value1 = (levelOneCombo.SelectedIndex == 1);
-                levelOneValueBox.Enabled = value1;
-                levelOneTargetCombo.Enabled = value1;
+                secondaryPropertyCombo.Enabled = true;
+                bool value1 = (secondaryPropertyCombo.SelectedIndex == 1);
+                secondaryUdaTextBox.Enabled = value1;
+                secondaryUdaTypeCombo.Enabled = value1;
 
-                levelTwoCombo.Enabled = true; 
-                bool value2 = (levelTwoCombo.SelectedIndex == 1);
-                levelTwoValueBox.Enabled = value2;
-                levelTwoTargetCombo.Enabled = value2;
+                rebarPropertyCombo.Enabled = true; 
+                bool value2 = (rebarPropertyCombo.SelectedIndex == 1);
+                rebarUdaTextBox.Enabled = value2;
+                rebarUdaTypeCombo.Enabled = value2;
 
-                levelThreeCombo.Enabled = true; 
-                bool value3 = (levelThreeCombo.SelectedIndex == 1);
-                levelThreeValueBox.Enabled = value3;
-                levelThreeTargetCombo.Enabled = value3;
+                weldPropertyCombo.Enabled = true; 
+                bool value3 = (weldPropertyCombo.SelectedIndex == 1);
+                weldUdaTextBox.Enabled = value3;
+                weldUdaTypeCombo.Enabled = value3;
             }
         }
         private void OnLevelOneChanged(object sender, EventArgs e)
         {
-            if (levelOneCombo.SelectedIndex == 1)
+            if (secondaryPropertyCombo.SelectedIndex == 1)
             {
-                levelOneValueBox.Enabled = true;
-                levelOneTargetCombo.Enabled = true;
+                secondaryUdaTextBox.Enabled = true;
+                secondaryUdaTypeCombo.Enabled = true;
             }
             else
             {
-                levelOneValueBox.Enabled = false;
-                levelOneTargetCombo.Enabled = false;
+                secondaryUdaTextBox.Enabled = false;
+                secondaryUdaTypeCombo.Enabled = false;
             }
         }
         private void OnLevelTwoChanged(object sender, EventArgs e)
         {
-            if (levelTwoCombo.SelectedIndex == 1)
+            if (rebarPropertyCombo.SelectedIndex == 1)
             {
-                levelTwoValueBox.Enabled = true;
-                levelTwoTargetCombo.Enabled = true;
+                rebarUdaTextBox.Enabled = true;
+                rebarUdaTypeCombo.Enabled = true;
             }
             else
             {
-                levelTwoValueBox.Enabled = false;
-                levelTwoTargetCombo.Enabled = false;
+                rebarUdaTextBox.Enabled = false;
+                rebarUdaTypeCombo.Enabled = false;
             }
         }
         private void OnLevelThreeChanged(object sender, EventArgs e)
         {
-            if (levelThreeCombo.SelectedIndex == 1)
+            if (weldPropertyCombo.SelectedIndex == 1)
             {
-                levelThreeValueBox.Enabled = true;
-                levelThreeTargetCombo.Enabled = true;
+                weldUdaTextBox.Enabled = true;
+                weldUdaTypeCombo.Enabled = true;
             }
             else
             {
-                levelThreeValueBox.Enabled = false;
-                levelThreeTargetCombo.Enabled = false;
+                weldUdaTextBox.Enabled = false;
+                weldUdaTypeCombo.Enabled = false;
             }
         }
         private void OnGroupModeChanged(object sender, EventArgs e)
         {
-            bool value = (groupModeCombo.SelectedIndex != 0);
-            reportNoteTextBox.Enabled = value;
-            reportFormatTextBox.Enabled = value;
-            reportPathTextBox.Enabled = value;
-            reportFileTextBox.Enabled = value;
-            fourthTargetBox.Enabled = value;
+            bool value = (positionTypeCombo.SelectedIndex != 0);
+            cutAtStartTextBox.Enabled = value;
+            removeFromTextBox.Enabled = value;
+            removeToTextBox.Enabled = value;
+            cutAtEndTextBox.Enabled = value;
+            positionUdaTextBox.Enabled = value;
         }
         private void OnSeparatorChanged(object sender, EventArgs e)
         {
-            bool value = (separatorCombo.SelectedIndex != 0 && separatorCombo.SelectedIndex != 1);
-            prefixBox.Enabled = value;
-            settingsIncrementCombo.Enabled = value;
-            settingsStartCombo.Enabled = value;
+            bool value = (rebarPrefixActionCombo.SelectedIndex != 0 && rebarPrefixActionCombo.SelectedIndex != 1);
+            oldRebarPrefixCombo.Enabled = value;
+            rebarSeparatorBeforeCombo.Enabled = value;
+            rebarSeparatorAfterCombo.Enabled = value;
 
-            if (separatorCombo.SelectedIndex == 2 || separatorCombo.SelectedIndex == 8)
+            if (rebarPrefixActionCombo.SelectedIndex == 2 || rebarPrefixActionCombo.SelectedIndex == 8)
             {
-                separatorBox.Enabled = true;            
+                rebarPrefixTextBox.Enabled = true;            
             }
 
             else
             {
-                separatorBox.Enabled = false;
+                rebarPrefixTextBox.Enabled = false;
             }
         }
         private void OnTabsVisibilityChanged(object sender, EventArgs e)
@@ -315,13 +315,13 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
         private void OnOptionalModeChanged(object sender, EventArgs e)
         {
-            bool value = (detailsSortCombo.SelectedIndex != 0);
-            detailsNameTextBox.Enabled = value;
-            detailsNameCombo.Enabled = value;
-            detailsValueTextBox.Enabled = value;
-            detailsValueCombo.Enabled = value;
-            detailsTextBox.Enabled = value;
-            detailsCombo.Enabled = value;
+            bool value = (redistributeCombo.SelectedIndex != 0);
+            sortUdaTextBox.Enabled = value;
+            sortUdaTypeCombo.Enabled = value;
+            valuesUdaTextBox.Enabled = value;
+            valuesUdaTypeCombo.Enabled = value;
+            targetUdaTextBox.Enabled = value;
+            targetUdaTypeCombo.Enabled = value;
         }        
 
         protected override void Dispose(bool disposing)

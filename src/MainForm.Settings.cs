@@ -68,7 +68,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 				new UIPosition(this, true);
 
-				this.settingsPrefixLabel.Text = Constants.GetProtectedVersion();
+				this.versionLabel.Text = Constants.GetProtectedVersion();
 
 
 
@@ -106,159 +106,159 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 
 
-				this.SetAttributeValue( this.weldCombo, 0 );
+				this.SetAttributeValue( this.objectsCombo, 0 );
 
-				this.SetAttributeValue( this.weldPositionCombo, 0 );
+				this.SetAttributeValue( this.runningNumberCombo, 0 );
 
-				this.SetAttributeValue( this.modeOneCombo, 0 );
+				this.SetAttributeValue( this.partPrefixActionCombo, 0 );
 
-				this.modeOneValueBox.Enabled = false;
+				this.partPrefixTextBox.Enabled = false;
 
-				this.SetAttributeValue( this.modeTwoCombo, 0 );
+				this.SetAttributeValue( this.assemblyPrefixActionCombo, 0 );
 
-				this.modeTwoValueBox.Enabled = false;
+				this.assemblyPrefixTextBox.Enabled = false;
 
-				this.SetAttributeValue( this.sourceModeCombo, 0 );
+				this.SetAttributeValue( this.partStartNumberActionCombo, 0 );
 
-				this.sourceValueBox.Enabled = false;
+				this.partStartNumberTextBox.Enabled = false;
 
-				this.SetAttributeValue( this.targetModeCombo, 0 );
+				this.SetAttributeValue( this.assemblyStartNumberActionCombo, 0 );
 
-				this.targetValueBox.Enabled = false;
+				this.assemblyStartNumberTextBox.Enabled = false;
 
-				this.SetAttributeValue( this.weldNoteCombo, 0 );
+				this.SetAttributeValue( this.phaseUdaCombo, 0 );
 
-				this.SetAttributeValue( this.settingsReportCombo, 0 );
+				this.SetAttributeValue( this.mainPartPhaseCombo, 0 );
 
-				this.SetAttributeValue( this.weldOrderCombo, 0 );
+				this.SetAttributeValue( this.numberWeldsCombo, 0 );
 
-				this.SetAttributeValue( this.weldGroupCombo, 0 );
+				this.SetAttributeValue( this.phaseBracketsCombo, 0 );
 
-				this.SetAttributeValue( this.optionsCombo, 0 );
+				this.SetAttributeValue( this.phaseSeparatorCombo, 0 );
 
-				this.SetAttributeValue( this.objectCombo, 0 );
+				this.SetAttributeValue( this.weldGroupByCombo, 0 );
 
-				this.SetAttributeValue( this.udaCombo, 0 );
+				this.SetAttributeValue( this.existingWeldNumbersCombo, 0 );
 
 
 
-				this.SetAttributeValue( this.partPrefixActionCombo, 1 );
+				this.SetAttributeValue( this.partPositionUdaCombo, 1 );
 
-				this.SetAttributeValue( this.rebarsPrefixActionCombo, 0 );
+				this.SetAttributeValue( this.partPositionUdaTypeCombo, 0 );
 
-				this.SetAttributeValue( this.partStartCombo, 1 );
+				this.SetAttributeValue( this.partPrefixUdaCombo, 1 );
 
-				this.SetAttributeValue( this.rebarsPrefixCombo, 0 );
+				this.SetAttributeValue( this.partPrefixUdaTypeCombo, 0 );
 
-				this.SetAttributeValue( this.partPrefixCombo, 1 );
+				this.SetAttributeValue( this.partStartNumberUdaCombo, 1 );
 
-				this.SetAttributeValue( this.rebarsStartCombo, 0 );
+				this.SetAttributeValue( this.partStartNumberUdaTypeCombo, 0 );
 
-				this.SetAttributeValue( this.assemblyPrefixCombo, 1 );
+				this.SetAttributeValue( this.assemblyPositionUdaCombo, 1 );
 
-				this.SetAttributeValue( this.rebarStartCombo, 0 );
+				this.SetAttributeValue( this.assemblyPositionUdaTypeCombo, 0 );
 
-				this.SetAttributeValue( this.assemblyPrefixActionCombo, 1 );
+				this.SetAttributeValue( this.assemblyPrefixUdaCombo, 1 );
+
+				this.SetAttributeValue( this.assemblyPrefixUdaTypeCombo, 0 );
+
+				this.SetAttributeValue( this.assemblyStartNumberUdaCombo, 1 );
+
+				this.SetAttributeValue( this.assemblyStartNumberUdaTypeCombo, 0 );
+
+				this.SetAttributeValue( this.firstPropertyCombo, 1 );
+
+				this.SetAttributeValue( this.firstPropertyUdaCombo, 1 );
+
+				this.SetAttributeValue( this.firstPropertyUdaTypeCombo, 0 );
+
+				this.SetAttributeValue( this.secondPropertyCombo, 4 );
+
+				this.SetAttributeValue( this.secondPropertyUdaCombo, 1 );
+
+				this.SetAttributeValue( this.secondPropertyUdaTypeCombo, 2 );
+
+				this.SetAttributeValue( this.thirdPropertyCombo, 5 );
+
+				this.SetAttributeValue( this.thirdPropertyUdaCombo, 1 );
+
+				this.SetAttributeValue( this.thirdPropertyUdaTypeCombo, 2 );
+
+				this.SetAttributeValue( this.otherUdaSignCombo, 0 );
+
+				this.SetAttributeValue( this.otherUdaTypeCombo, 0 );
+
+
+
+				this.SetAttributeValue( this.mainPartPropertyCombo, 0 );
+
+				this.SetAttributeValue( this.mainPartUdaTypeCombo, 0 );
+
+				this.SetAttributeValue( this.secondaryPropertyCombo, 1 );
+
+				this.SetAttributeValue( this.secondaryUdaTypeCombo, 0 );
+
+				this.SetAttributeValue( this.rebarPropertyCombo, 1 );
+
+				this.SetAttributeValue( this.rebarUdaTypeCombo, 0 );
+
+				this.SetAttributeValue( this.weldPropertyCombo, 1 );
+
+				this.SetAttributeValue( this.weldUdaTypeCombo, 0 );
+
+
+
+				this.SetAttributeValue( this.positionTypeCombo, 0 );
+
+				this.cutAtStartTextBox.Enabled = false;
+
+				this.removeFromTextBox.Enabled = false;
+
+				this.removeToTextBox.Enabled = false;
+
+				this.cutAtEndTextBox.Enabled = false;
+
+				this.positionUdaTextBox.Enabled = false;
+
+
 
 				this.SetAttributeValue( this.rebarPrefixActionCombo, 0 );
 
-				this.SetAttributeValue( this.assemblyStartCombo, 1 );
+				this.rebarPrefixTextBox.Enabled = false;
 
-				this.SetAttributeValue( this.rebarPrefixCombo, 0 );
+				this.SetAttributeValue( this.oldRebarPrefixCombo, 0 );
 
-				this.SetAttributeValue( this.settingsDateCombo, 1 );
+				this.oldRebarPrefixCombo.Enabled = false;
 
-				this.SetAttributeValue( this.settingsNoteCombo, 1 );
+				this.SetAttributeValue( this.rebarSeparatorBeforeCombo, 0 );
 
-				this.SetAttributeValue( this.settingsValueCombo, 0 );
+				this.rebarSeparatorBeforeCombo.Enabled = false;
 
-				this.SetAttributeValue( this.settingsOwnerCombo, 4 );
+				this.SetAttributeValue( this.rebarSeparatorAfterCombo, 0 );
 
-				this.SetAttributeValue( this.settingsValueTextCombo, 1 );
-
-				this.SetAttributeValue( this.settingsNameCombo, 2 );
-
-				this.SetAttributeValue( this.settingsOrderCombo, 5 );
-
-				this.SetAttributeValue( this.settingsGroupCombo, 1 );
-
-				this.SetAttributeValue( this.settingsSortCombo, 2 );
-
-				this.SetAttributeValue( this.settingsStatusCombo, 0 );
-
-				this.SetAttributeValue( this.settingsAuthorCombo, 0 );
+				this.rebarSeparatorAfterCombo.Enabled = false;
 
 
 
-				this.SetAttributeValue( this.filterModeCombo, 0 );
+				this.SetAttributeValue( this.redistributeCombo, 0 );
 
-				this.SetAttributeValue( this.filterTargetCombo, 0 );
+				this.sortUdaTextBox.Enabled = false;
 
-				this.SetAttributeValue( this.levelOneCombo, 1 );
+				this.SetAttributeValue( this.sortUdaTypeCombo, 1 );
 
-				this.SetAttributeValue( this.levelOneTargetCombo, 0 );
+				this.sortUdaTypeCombo.Enabled = false;
 
-				this.SetAttributeValue( this.levelTwoCombo, 1 );
+				this.valuesUdaTextBox.Enabled = false;
 
-				this.SetAttributeValue( this.levelTwoTargetCombo, 0 );
+				this.SetAttributeValue( this.valuesUdaTypeCombo, 1 );
 
-				this.SetAttributeValue( this.levelThreeCombo, 1 );
+				this.valuesUdaTypeCombo.Enabled = false;
 
-				this.SetAttributeValue( this.levelThreeTargetCombo, 0 );
+				this.targetUdaTextBox.Enabled = false;
 
+				this.SetAttributeValue( this.targetUdaTypeCombo, 1 );
 
-
-				this.SetAttributeValue( this.groupModeCombo, 0 );
-
-				this.reportNoteTextBox.Enabled = false;
-
-				this.reportFormatTextBox.Enabled = false;
-
-				this.reportPathTextBox.Enabled = false;
-
-				this.reportFileTextBox.Enabled = false;
-
-				this.fourthTargetBox.Enabled = false;
-
-
-
-				this.SetAttributeValue( this.separatorCombo, 0 );
-
-				this.separatorBox.Enabled = false;
-
-				this.SetAttributeValue( this.prefixBox, 0 );
-
-				this.prefixBox.Enabled = false;
-
-				this.SetAttributeValue( this.settingsIncrementCombo, 0 );
-
-				this.settingsIncrementCombo.Enabled = false;
-
-				this.SetAttributeValue( this.settingsStartCombo, 0 );
-
-				this.settingsStartCombo.Enabled = false;
-
-
-
-				this.SetAttributeValue( this.detailsSortCombo, 0 );
-
-				this.detailsNameTextBox.Enabled = false;
-
-				this.SetAttributeValue( this.detailsNameCombo, 1 );
-
-				this.detailsNameCombo.Enabled = false;
-
-				this.detailsValueTextBox.Enabled = false;
-
-				this.SetAttributeValue( this.detailsValueCombo, 1 );
-
-				this.detailsValueCombo.Enabled = false;
-
-				this.detailsTextBox.Enabled = false;
-
-				this.SetAttributeValue( this.detailsCombo, 1 );
-
-				this.detailsCombo.Enabled = false;
+				this.targetUdaTypeCombo.Enabled = false;
 
 
 
@@ -270,13 +270,13 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 				this.showMessageBox = new DelegateShowMessageBox( this.ShowMessage );
 
-				Bitmap bitmap = (Bitmap)this.optionsPictureBox.Image;
+				Bitmap bitmap = (Bitmap)this.logoPictureBox.Image;
 
 				bitmap.MakeTransparent( bitmap.GetPixel(0,0) );
 
 
 
-				Bitmap bitmapQ = (Bitmap)this.weldPictureBox.Image;
+				Bitmap bitmapQ = (Bitmap)this.copyPropertiesPictureBox.Image;
 
 				bitmapQ.MakeTransparent( bitmapQ.GetPixel(0, 0) );
 
@@ -336,13 +336,13 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 		{
 
-			if ( this.weldCombo.SelectedIndex == 0 )
+			if ( this.objectsCombo.SelectedIndex == 0 )
 
 			{
 
 				this.numberingMode = AppConstants.NumberingMode.NumberAllParts;
 
-			} else if ( this.weldCombo.SelectedIndex == 1 )
+			} else if ( this.objectsCombo.SelectedIndex == 1 )
 
 			{
 
@@ -356,7 +356,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 			}
 
-			this.isRunning = this.weldPositionCombo.SelectedIndex == 1;
+			this.isRunning = this.runningNumberCombo.SelectedIndex == 1;
 
 
 
@@ -364,13 +364,13 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 			if ( Enum.IsDefined( typeof(AppConstants.PrefixAction),
 
-													 this.modeOneCombo.SelectedIndex ) )
+													 this.partPrefixActionCombo.SelectedIndex ) )
 
 			{
 
-				this.prefixAction = (AppConstants.PrefixAction)this.modeOneCombo.SelectedIndex;
+				this.prefixAction = (AppConstants.PrefixAction)this.partPrefixActionCombo.SelectedIndex;
 
-			} else if ( this.modeOneCombo.SelectedIndex >= 7 )
+			} else if ( this.partPrefixActionCombo.SelectedIndex >= 7 )
 
 			{
 
@@ -378,19 +378,19 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 			}
 
-			this.prefixText = this.modeOneValueBox.Text;
+			this.prefixText = this.partPrefixTextBox.Text;
 
 			this.assemblyPrefixAction = AppConstants.PrefixAssemblyAction.NoAction;
 
 			if ( Enum.IsDefined( typeof(AppConstants.PrefixAssemblyAction),
 
-													 this.modeTwoCombo.SelectedIndex ) )
+													 this.assemblyPrefixActionCombo.SelectedIndex ) )
 
 			{
 
-				this.assemblyPrefixAction = (AppConstants.PrefixAssemblyAction)this.modeTwoCombo.SelectedIndex;
+				this.assemblyPrefixAction = (AppConstants.PrefixAssemblyAction)this.assemblyPrefixActionCombo.SelectedIndex;
 
-			} else if ( this.modeTwoCombo.SelectedIndex > 6 )
+			} else if ( this.assemblyPrefixActionCombo.SelectedIndex > 6 )
 
 			{
 
@@ -398,7 +398,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 			}
 
-			this.assemblyPrefixText = this.modeTwoValueBox.Text;
+			this.assemblyPrefixText = this.assemblyPrefixTextBox.Text;
 
 
 
@@ -406,17 +406,17 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 			if ( Enum.IsDefined( typeof(AppConstants.StartNumberAction),
 
-													 this.sourceModeCombo.SelectedIndex ) )
+													 this.partStartNumberActionCombo.SelectedIndex ) )
 
 			{
 
-				this.partStartNumberAction = (AppConstants.StartNumberAction)this.sourceModeCombo.SelectedIndex;
+				this.partStartNumberAction = (AppConstants.StartNumberAction)this.partStartNumberActionCombo.SelectedIndex;
 
 			}
 
 
 
-			string txt = this.sourceValueBox.Text;
+			string txt = this.partStartNumberTextBox.Text;
 
 			bool isNumber = int.TryParse( txt, NumberStyles.Integer, null, out this.partStartValue );
 
@@ -430,7 +430,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 					this.partStartValue = 0;
 
-					this.sourceValueBox.Text = StringResources.GetString(8264);
+					this.partStartNumberTextBox.Text = StringResources.GetString(8264);
 
 				} else if ( this.partStartNumberAction == AppConstants.StartNumberAction.MakeEqualTo )
 
@@ -438,7 +438,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 					this.partStartValue = 1;
 
-					this.sourceValueBox.Text = StringResources.GetString(10004);
+					this.partStartNumberTextBox.Text = StringResources.GetString(10004);
 
 				}
 
@@ -448,7 +448,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 				this.partStartValue = 0;
 
-				this.sourceValueBox.Text = StringResources.GetString(8264);
+				this.partStartNumberTextBox.Text = StringResources.GetString(8264);
 
 			}
 
@@ -458,17 +458,17 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 			if ( Enum.IsDefined( typeof(AppConstants.StartNumberAction),
 
-													 this.targetModeCombo.SelectedIndex ) )
+													 this.assemblyStartNumberActionCombo.SelectedIndex ) )
 
 			{
 
-				this.assemblyStartNumberAction = (AppConstants.StartNumberAction)this.targetModeCombo.SelectedIndex;
+				this.assemblyStartNumberAction = (AppConstants.StartNumberAction)this.assemblyStartNumberActionCombo.SelectedIndex;
 
 			}
 
 
 
-			txt = this.targetValueBox.Text;
+			txt = this.assemblyStartNumberTextBox.Text;
 
 			isNumber = int.TryParse( txt , NumberStyles.Integer, null, out this.assemblyStartValue );
 
@@ -482,7 +482,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 					this.assemblyStartValue = 0;
 
-					this.targetValueBox.Text = StringResources.GetString(8264);
+					this.assemblyStartNumberTextBox.Text = StringResources.GetString(8264);
 
 				} else if ( this.assemblyStartNumberAction == AppConstants.StartNumberAction.MakeEqualTo )
 
@@ -490,7 +490,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 					this.assemblyStartValue = 1;
 
-					this.targetValueBox.Text = StringResources.GetString(10004);
+					this.assemblyStartNumberTextBox.Text = StringResources.GetString(10004);
 
 				}
 
@@ -500,17 +500,17 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 				this.assemblyStartValue = 0;
 
-				this.targetValueBox.Text = StringResources.GetString(8264);
+				this.assemblyStartNumberTextBox.Text = StringResources.GetString(8264);
 
 			}
 
 
 
-			this.applyPartNumbering = (this.weldNoteCombo.SelectedIndex == 1 ? true : false);
+			this.applyPartNumbering = (this.phaseUdaCombo.SelectedIndex == 1 ? true : false);
 
 
 
-			this.applyAssemblyNumbering = (this.settingsReportCombo.SelectedIndex == 1 ? true : false);
+			this.applyAssemblyNumbering = (this.mainPartPhaseCombo.SelectedIndex == 1 ? true : false);
 
 		}  // End of ReadNumberingSettings()
 
@@ -520,7 +520,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 		{
 
-			this.keepExisting = (this.weldOrderCombo.SelectedIndex == 1 ? true : false);
+			this.keepExisting = (this.numberWeldsCombo.SelectedIndex == 1 ? true : false);
 
 		}  // End of ReadObjectOptions()
 
@@ -530,13 +530,13 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 		{
 
-			this.phaseFormat = AppConstants.ShortChoices[this.weldGroupCombo.SelectedIndex];
+			this.phaseFormat = AppConstants.ShortChoices[this.phaseBracketsCombo.SelectedIndex];
 
-			this.phaseOptions = AppConstants.ExtendedChoices[this.optionsCombo.SelectedIndex];
+			this.phaseOptions = AppConstants.ExtendedChoices[this.phaseSeparatorCombo.SelectedIndex];
 
-			this.counterScope = (this.objectCombo.SelectedIndex == 0 ? AppConstants.ObjectKind.Main : AppConstants.ObjectKind.Secondary);
+			this.counterScope = (this.weldGroupByCombo.SelectedIndex == 0 ? AppConstants.ObjectKind.Main : AppConstants.ObjectKind.Secondary);
 
-			this.numberingMode2 = (this.udaCombo.SelectedIndex == 0 ? AppConstants.WeldKind.Separate : AppConstants.WeldKind.Combined);
+			this.numberingMode2 = (this.existingWeldNumbersCombo.SelectedIndex == 0 ? AppConstants.WeldKind.Separate : AppConstants.WeldKind.Combined);
 
 		}  // End of ReadObjectNameSettings()
 
@@ -546,175 +546,175 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 		{
 
-			this.partActualPositionSetting.Enabled = (this.partPrefixActionCombo.SelectedIndex == 0) ? true : false;
+			this.partActualPositionSetting.Enabled = (this.partPositionUdaCombo.SelectedIndex == 0) ? true : false;
 
-			this.partActualPositionSetting.Value = this.partPrefixTextBox.Text.Trim();
+			this.partActualPositionSetting.Value = this.partPositionUdaTextBox.Text.Trim();
 
 			this.partActualPositionSetting.UdaKind = AppConstants.UdaType.String;
 
 
 
-			this.partPrefixSetting.Enabled = (this.partStartCombo.SelectedIndex == 0) ? true : false;
+			this.partPrefixSetting.Enabled = (this.partPrefixUdaCombo.SelectedIndex == 0) ? true : false;
 
-			this.partPrefixSetting.Value = this.partPrefixValueTextBox.Text.Trim();
+			this.partPrefixSetting.Value = this.partPrefixUdaTextBox.Text.Trim();
 
 			this.partPrefixSetting.UdaKind = AppConstants.UdaType.String;
 
-			if(Enum.IsDefined(typeof(AppConstants.UdaType), this.rebarsPrefixCombo.SelectedIndex))
+			if(Enum.IsDefined(typeof(AppConstants.UdaType), this.partPrefixUdaTypeCombo.SelectedIndex))
 
 			{
 
-				this.partPrefixSetting.UdaKind = (AppConstants.UdaType)this.rebarsPrefixCombo.SelectedIndex;
+				this.partPrefixSetting.UdaKind = (AppConstants.UdaType)this.partPrefixUdaTypeCombo.SelectedIndex;
 
 			}
 
 
 
-			this.partStartNumberSetting.Enabled = (this.partPrefixCombo.SelectedIndex == 0) ? true : false;
+			this.partStartNumberSetting.Enabled = (this.partStartNumberUdaCombo.SelectedIndex == 0) ? true : false;
 
-			this.partStartNumberSetting.Value = this.partStartTextBox.Text.Trim();
+			this.partStartNumberSetting.Value = this.partStartNumberUdaTextBox.Text.Trim();
 
 			this.partStartNumberSetting.UdaKind = AppConstants.UdaType.String;
 
-			if(Enum.IsDefined(typeof(AppConstants.UdaType), this.rebarsStartCombo.SelectedIndex))
+			if(Enum.IsDefined(typeof(AppConstants.UdaType), this.partStartNumberUdaTypeCombo.SelectedIndex))
 
 			{
 
-				this.partStartNumberSetting.UdaKind = (AppConstants.UdaType)this.rebarsStartCombo.SelectedIndex;
+				this.partStartNumberSetting.UdaKind = (AppConstants.UdaType)this.partStartNumberUdaTypeCombo.SelectedIndex;
 
 			}
 
 
 
-			this.assemblyActualPositionSetting.Enabled = (this.assemblyPrefixCombo.SelectedIndex == 0) ? true : false;
+			this.assemblyActualPositionSetting.Enabled = (this.assemblyPositionUdaCombo.SelectedIndex == 0) ? true : false;
 
-			this.assemblyActualPositionSetting.Value = this.assemblyPrefixTextBox.Text.Trim();
+			this.assemblyActualPositionSetting.Value = this.assemblyPositionUdaTextBox.Text.Trim();
 
 			this.assemblyActualPositionSetting.UdaKind = AppConstants.UdaType.String;
 
 
 
-			this.assemblyPrefixSetting.Enabled = (this.assemblyPrefixActionCombo.SelectedIndex == 0) ? true : false;
+			this.assemblyPrefixSetting.Enabled = (this.assemblyPrefixUdaCombo.SelectedIndex == 0) ? true : false;
 
-			this.assemblyPrefixSetting.Value = this.assemblyPrefixValueTextBox.Text.Trim();
+			this.assemblyPrefixSetting.Value = this.assemblyPrefixUdaTextBox.Text.Trim();
 
 			this.assemblyPrefixSetting.UdaKind = AppConstants.UdaType.String;
 
-			if(Enum.IsDefined(typeof(AppConstants.UdaType), this.rebarPrefixActionCombo.SelectedIndex))
+			if(Enum.IsDefined(typeof(AppConstants.UdaType), this.assemblyPrefixUdaTypeCombo.SelectedIndex))
 
 			{
 
-				this.assemblyPrefixSetting.UdaKind = (AppConstants.UdaType)this.rebarPrefixActionCombo.SelectedIndex;
+				this.assemblyPrefixSetting.UdaKind = (AppConstants.UdaType)this.assemblyPrefixUdaTypeCombo.SelectedIndex;
 
 			}
 
 
 
-			this.assemblyStartNumberSetting.Enabled = (this.assemblyStartCombo.SelectedIndex == 0) ? true : false;
+			this.assemblyStartNumberSetting.Enabled = (this.assemblyStartNumberUdaCombo.SelectedIndex == 0) ? true : false;
 
-			this.assemblyStartNumberSetting.Value = this.assemblyStartTextBox.Text.Trim();
+			this.assemblyStartNumberSetting.Value = this.assemblyStartNumberUdaTextBox.Text.Trim();
 
 			this.assemblyStartNumberSetting.UdaKind = AppConstants.UdaType.String;
 
-			if(Enum.IsDefined(typeof(AppConstants.UdaType), this.rebarPrefixCombo.SelectedIndex))
+			if(Enum.IsDefined(typeof(AppConstants.UdaType), this.assemblyStartNumberUdaTypeCombo.SelectedIndex))
 
 			{
 
-				this.assemblyStartNumberSetting.UdaKind = (AppConstants.UdaType)this.rebarPrefixCombo.SelectedIndex;
+				this.assemblyStartNumberSetting.UdaKind = (AppConstants.UdaType)this.assemblyStartNumberUdaTypeCombo.SelectedIndex;
 
 			}
 
 
 
-			this.nameSetting.Enabled = (this.settingsNoteCombo.SelectedIndex == 0) ? true : false;
+			this.nameSetting.Enabled = (this.firstPropertyUdaCombo.SelectedIndex == 0) ? true : false;
 
-			this.nameSetting.Value = this.settingsNoteTextBox.Text.Trim();
+			this.nameSetting.Value = this.firstPropertyUdaTextBox.Text.Trim();
 
 			this.nameSetting.UdaKind = AppConstants.UdaType.String;
 
 			this.nameSetting.PropertyToSet = AppConstants.PartNumberingPropertyToSet.Profile;
 
-			if(Enum.IsDefined(typeof(AppConstants.UdaType), this.settingsValueCombo.SelectedIndex))
+			if(Enum.IsDefined(typeof(AppConstants.UdaType), this.firstPropertyUdaTypeCombo.SelectedIndex))
 
 			{
 
-				this.nameSetting.UdaKind = (AppConstants.UdaType)this.settingsValueCombo.SelectedIndex;
+				this.nameSetting.UdaKind = (AppConstants.UdaType)this.firstPropertyUdaTypeCombo.SelectedIndex;
 
 			}
 
-			if(Enum.IsDefined(typeof(AppConstants.PartNumberingPropertyToSet), this.settingsDateCombo.SelectedIndex+6))
+			if(Enum.IsDefined(typeof(AppConstants.PartNumberingPropertyToSet), this.firstPropertyCombo.SelectedIndex+6))
 
 			{
 
-				this.nameSetting.PropertyToSet = (AppConstants.PartNumberingPropertyToSet)(this.settingsDateCombo.SelectedIndex+6);
+				this.nameSetting.PropertyToSet = (AppConstants.PartNumberingPropertyToSet)(this.firstPropertyCombo.SelectedIndex+6);
 
 			}
 
 
 
-			this.profileSetting.Enabled = (this.settingsValueTextCombo.SelectedIndex == 0) ? true : false;
+			this.profileSetting.Enabled = (this.secondPropertyUdaCombo.SelectedIndex == 0) ? true : false;
 
-			this.profileSetting.Value = this.settingsNameTextBox.Text.Trim();
+			this.profileSetting.Value = this.secondPropertyUdaTextBox.Text.Trim();
 
 			this.profileSetting.UdaKind = AppConstants.UdaType.Float;
 
 			this.profileSetting.PropertyToSet = AppConstants.PartNumberingPropertyToSet.Length;
 
-			if(Enum.IsDefined(typeof(AppConstants.UdaType), this.settingsNameCombo.SelectedIndex))
+			if(Enum.IsDefined(typeof(AppConstants.UdaType), this.secondPropertyUdaTypeCombo.SelectedIndex))
 
 			{
 
-				this.profileSetting.UdaKind = (AppConstants.UdaType)this.settingsNameCombo.SelectedIndex;
+				this.profileSetting.UdaKind = (AppConstants.UdaType)this.secondPropertyUdaTypeCombo.SelectedIndex;
 
 			}
 
-			if(Enum.IsDefined(typeof(AppConstants.PartNumberingPropertyToSet), this.settingsOwnerCombo.SelectedIndex+6))
+			if(Enum.IsDefined(typeof(AppConstants.PartNumberingPropertyToSet), this.secondPropertyCombo.SelectedIndex+6))
 
 			{
 
-				this.profileSetting.PropertyToSet = (AppConstants.PartNumberingPropertyToSet)(this.settingsOwnerCombo.SelectedIndex+6);
+				this.profileSetting.PropertyToSet = (AppConstants.PartNumberingPropertyToSet)(this.secondPropertyCombo.SelectedIndex+6);
 
 			}
 
 
 
-			this.materialSetting.Enabled = (this.settingsGroupCombo.SelectedIndex == 0) ? true : false;
+			this.materialSetting.Enabled = (this.thirdPropertyUdaCombo.SelectedIndex == 0) ? true : false;
 
-			this.materialSetting.Value = this.settingsSortTextBox.Text.Trim();
+			this.materialSetting.Value = this.thirdPropertyUdaTextBox.Text.Trim();
 
 			this.materialSetting.UdaKind = AppConstants.UdaType.Float;
 
 			this.materialSetting.PropertyToSet = AppConstants.PartNumberingPropertyToSet.Weight;
 
-			if(Enum.IsDefined(typeof(AppConstants.UdaType), this.settingsSortCombo.SelectedIndex))
+			if(Enum.IsDefined(typeof(AppConstants.UdaType), this.thirdPropertyUdaTypeCombo.SelectedIndex))
 
 			{
 
-				this.materialSetting.UdaKind = (AppConstants.UdaType)this.settingsSortCombo.SelectedIndex;
+				this.materialSetting.UdaKind = (AppConstants.UdaType)this.thirdPropertyUdaTypeCombo.SelectedIndex;
 
 			}
 
-			if(Enum.IsDefined(typeof(AppConstants.PartNumberingPropertyToSet), this.settingsOrderCombo.SelectedIndex+6))
+			if(Enum.IsDefined(typeof(AppConstants.PartNumberingPropertyToSet), this.thirdPropertyCombo.SelectedIndex+6))
 
 			{
 
-				this.materialSetting.PropertyToSet = (AppConstants.PartNumberingPropertyToSet)(this.settingsOrderCombo.SelectedIndex+6);
+				this.materialSetting.PropertyToSet = (AppConstants.PartNumberingPropertyToSet)(this.thirdPropertyCombo.SelectedIndex+6);
 
 			}
 
 
 
-			this.otherSetting.Enabled = (this.settingsStatusCombo.SelectedIndex == 0) ? false : true;
+			this.otherSetting.Enabled = (this.otherUdaSignCombo.SelectedIndex == 0) ? false : true;
 
-			this.otherSetting.Value = this.settingsVersionTextBox.Text.Trim();
+			this.otherSetting.Value = this.otherUdaTextBox.Text.Trim();
 
 			this.otherSetting.UdaKind = AppConstants.UdaType.Integer;
 
-			if(Enum.IsDefined(typeof(AppConstants.UdaType), this.settingsAuthorCombo.SelectedIndex+1))
+			if(Enum.IsDefined(typeof(AppConstants.UdaType), this.otherUdaTypeCombo.SelectedIndex+1))
 
 			{
 
-				this.otherSetting.UdaKind = (AppConstants.UdaType)(this.settingsAuthorCombo.SelectedIndex+1);
+				this.otherSetting.UdaKind = (AppConstants.UdaType)(this.otherUdaTypeCombo.SelectedIndex+1);
 
 			}
 
@@ -722,9 +722,9 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 
 
-			double.TryParse(this.settingsAuthorTextBox.Text.Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out this.numberingSpacing);
+			double.TryParse(this.otherUdaValueTextBox.Text.Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out this.numberingSpacing);
 
-			if (this.settingsStatusCombo.SelectedIndex == 2)
+			if (this.otherUdaSignCombo.SelectedIndex == 2)
 
 			{
 
@@ -742,23 +742,23 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 			this.objectPropertyToSet = AppConstants.ObjectPropertyToSet.NoAction;
 
-			this.objectPropertyName = this.filterValueBox.Text.Trim();
+			this.objectPropertyName = this.mainPartUdaTextBox.Text.Trim();
 
 			this.objectUdaType = AppConstants.UdaType.String;
 
-			if(Enum.IsDefined(typeof(AppConstants.ObjectPropertyToSet), this.filterModeCombo.SelectedIndex))
+			if(Enum.IsDefined(typeof(AppConstants.ObjectPropertyToSet), this.mainPartPropertyCombo.SelectedIndex))
 
 			{
 
-				this.objectPropertyToSet = (AppConstants.ObjectPropertyToSet)this.filterModeCombo.SelectedIndex;
+				this.objectPropertyToSet = (AppConstants.ObjectPropertyToSet)this.mainPartPropertyCombo.SelectedIndex;
 
 			}
 
-			if(Enum.IsDefined(typeof(AppConstants.UdaType), this.filterTargetCombo.SelectedIndex))
+			if(Enum.IsDefined(typeof(AppConstants.UdaType), this.mainPartUdaTypeCombo.SelectedIndex))
 
 			{
 
-				this.objectUdaType = (AppConstants.UdaType)this.filterTargetCombo.SelectedIndex;
+				this.objectUdaType = (AppConstants.UdaType)this.mainPartUdaTypeCombo.SelectedIndex;
 
 			}
 
@@ -766,23 +766,23 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 			this.assemblyPropertyToSet = AppConstants.ObjectPropertyToSet.NoAction;
 
-			this.assemblyPropertyName = this.levelOneValueBox.Text.Trim();
+			this.assemblyPropertyName = this.secondaryUdaTextBox.Text.Trim();
 
 			this.assemblyUdaType = AppConstants.UdaType.String;
 
-			if(Enum.IsDefined(typeof(AppConstants.ObjectPropertyToSet), this.levelOneCombo.SelectedIndex))
+			if(Enum.IsDefined(typeof(AppConstants.ObjectPropertyToSet), this.secondaryPropertyCombo.SelectedIndex))
 
 			{
 
-				this.assemblyPropertyToSet = (AppConstants.ObjectPropertyToSet)this.levelOneCombo.SelectedIndex;
+				this.assemblyPropertyToSet = (AppConstants.ObjectPropertyToSet)this.secondaryPropertyCombo.SelectedIndex;
 
 			}
 
-			if(Enum.IsDefined(typeof(AppConstants.UdaType), this.levelOneTargetCombo.SelectedIndex))
+			if(Enum.IsDefined(typeof(AppConstants.UdaType), this.secondaryUdaTypeCombo.SelectedIndex))
 
 			{
 
-				this.assemblyUdaType = (AppConstants.UdaType)this.levelOneTargetCombo.SelectedIndex;
+				this.assemblyUdaType = (AppConstants.UdaType)this.secondaryUdaTypeCombo.SelectedIndex;
 
 			}
 
@@ -790,23 +790,23 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 			this.phasePropertyToSet = AppConstants.ObjectPropertyToSet.NoAction;
 
-			this.phasePropertyName = this.levelTwoValueBox.Text.Trim();
+			this.phasePropertyName = this.rebarUdaTextBox.Text.Trim();
 
 			this.phaseUdaType = AppConstants.UdaType.String;
 
-			if(Enum.IsDefined(typeof(AppConstants.ObjectPropertyToSet), this.levelTwoCombo.SelectedIndex))
+			if(Enum.IsDefined(typeof(AppConstants.ObjectPropertyToSet), this.rebarPropertyCombo.SelectedIndex))
 
 			{
 
-				this.phasePropertyToSet = (AppConstants.ObjectPropertyToSet)this.levelTwoCombo.SelectedIndex;
+				this.phasePropertyToSet = (AppConstants.ObjectPropertyToSet)this.rebarPropertyCombo.SelectedIndex;
 
 			}
 
-			if(Enum.IsDefined(typeof(AppConstants.UdaType), this.levelTwoTargetCombo.SelectedIndex))
+			if(Enum.IsDefined(typeof(AppConstants.UdaType), this.rebarUdaTypeCombo.SelectedIndex))
 
 			{
 
-				this.phaseUdaType = (AppConstants.UdaType)this.levelTwoTargetCombo.SelectedIndex;
+				this.phaseUdaType = (AppConstants.UdaType)this.rebarUdaTypeCombo.SelectedIndex;
 
 			}
 
@@ -814,23 +814,23 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 			this.weldPropertyTarget = AppConstants.WeldPropertyToSet.NoAction;
 
-			this.weldPropertyName = this.levelThreeValueBox.Text.Trim();
+			this.weldPropertyName = this.weldUdaTextBox.Text.Trim();
 
 			this.weldUdaType = AppConstants.UdaType.String;
 
-			if(Enum.IsDefined(typeof(AppConstants.WeldPropertyToSet), this.levelThreeCombo.SelectedIndex))
+			if(Enum.IsDefined(typeof(AppConstants.WeldPropertyToSet), this.weldPropertyCombo.SelectedIndex))
 
 			{
 
-				this.weldPropertyTarget = (AppConstants.WeldPropertyToSet)this.levelThreeCombo.SelectedIndex;
+				this.weldPropertyTarget = (AppConstants.WeldPropertyToSet)this.weldPropertyCombo.SelectedIndex;
 
 			}
 
-			if(Enum.IsDefined(typeof(AppConstants.UdaType), this.levelThreeTargetCombo.SelectedIndex))
+			if(Enum.IsDefined(typeof(AppConstants.UdaType), this.weldUdaTypeCombo.SelectedIndex))
 
 			{
 
-				this.weldUdaType = (AppConstants.UdaType)this.levelThreeTargetCombo.SelectedIndex;
+				this.weldUdaType = (AppConstants.UdaType)this.weldUdaTypeCombo.SelectedIndex;
 
 			}
 
@@ -844,57 +844,57 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 			this.positionType = AppConstants.PositionType.Nothing;
 
-			if(Enum.IsDefined(typeof(AppConstants.PositionType), this.groupModeCombo.SelectedIndex))
+			if(Enum.IsDefined(typeof(AppConstants.PositionType), this.positionTypeCombo.SelectedIndex))
 
 			{
 
-				this.positionType = (AppConstants.PositionType)this.groupModeCombo.SelectedIndex;
+				this.positionType = (AppConstants.PositionType)this.positionTypeCombo.SelectedIndex;
 
 			}
 
 
 
-			if ( !int.TryParse( this.reportNoteTextBox.Text, NumberStyles.Integer, null, out this.partStartNumber ) )
+			if ( !int.TryParse( this.cutAtStartTextBox.Text, NumberStyles.Integer, null, out this.partStartNumber ) )
 
 			{
 
 				this.partStartNumber = -1;
 
-				this.reportNoteTextBox.Text = "";
+				this.cutAtStartTextBox.Text = "";
 
 			}
 
-			if ( !int.TryParse( this.reportFormatTextBox.Text, NumberStyles.Integer, null, out this.assemblyStartNumber ) )
+			if ( !int.TryParse( this.removeFromTextBox.Text, NumberStyles.Integer, null, out this.assemblyStartNumber ) )
 
 			{
 
 				this.assemblyStartNumber = -1;
 
-				this.reportFormatTextBox.Text = "";
+				this.removeFromTextBox.Text = "";
 
 			}
 
-			if ( !int.TryParse( this.reportPathTextBox.Text, NumberStyles.Integer, null, out this.partIncrement ) )
+			if ( !int.TryParse( this.removeToTextBox.Text, NumberStyles.Integer, null, out this.partIncrement ) )
 
 			{
 
 				this.partIncrement = -1;
 
-				this.reportPathTextBox.Text = "";
+				this.removeToTextBox.Text = "";
 
 			}
 
-			if ( !int.TryParse( this.reportFileTextBox.Text, NumberStyles.Integer, null, out this.assemblyIncrement ) )
+			if ( !int.TryParse( this.cutAtEndTextBox.Text, NumberStyles.Integer, null, out this.assemblyIncrement ) )
 
 			{
 
 				this.assemblyIncrement = -1;
 
-				this.reportFileTextBox.Text = "";
+				this.cutAtEndTextBox.Text = "";
 
 			}
 
-			this.positionUdaName = this.fourthTargetBox.Text.Trim();
+			this.positionUdaName = this.positionUdaTextBox.Text.Trim();
 
 		}  // End of ReadPositionSettings()
 
@@ -906,31 +906,31 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 			this.rebarAction = AppConstants.RebarAction.NoAction;
 
-			if(Enum.IsDefined(typeof(AppConstants.RebarAction), this.separatorCombo.SelectedIndex))
+			if(Enum.IsDefined(typeof(AppConstants.RebarAction), this.rebarPrefixActionCombo.SelectedIndex))
 
 			{
 
-				this.rebarAction = (AppConstants.RebarAction)this.separatorCombo.SelectedIndex;
+				this.rebarAction = (AppConstants.RebarAction)this.rebarPrefixActionCombo.SelectedIndex;
 
 			}
 
-			this.rebarActionText = this.separatorBox.Text;
+			this.rebarActionText = this.rebarPrefixTextBox.Text;
 
 			this.rebarsAction = AppConstants.RebarsAction.Keep;
 
-			if(Enum.IsDefined(typeof(AppConstants.RebarsAction), this.prefixBox.SelectedIndex))
+			if(Enum.IsDefined(typeof(AppConstants.RebarsAction), this.oldRebarPrefixCombo.SelectedIndex))
 
 			{
 
-				this.rebarsAction = (AppConstants.RebarsAction)this.prefixBox.SelectedIndex;
+				this.rebarsAction = (AppConstants.RebarsAction)this.oldRebarPrefixCombo.SelectedIndex;
 
 			}
 
-			this.rebarNumberingSpec = AppConstants.ExtendedChoices[this.settingsIncrementCombo.SelectedIndex];
+			this.rebarNumberingSpec = AppConstants.ExtendedChoices[this.rebarSeparatorBeforeCombo.SelectedIndex];
 
-			this.rebarPrefixEnd = AppConstants.ExtendedChoices[this.settingsStartCombo.SelectedIndex];
+			this.rebarPrefixEnd = AppConstants.ExtendedChoices[this.rebarSeparatorAfterCombo.SelectedIndex];
 
-			this.applyToSelection = (this.settingsVersionCombo.SelectedIndex == 1 ? true : false);
+			this.applyToSelection = (this.rebarPhaseUdaCombo.SelectedIndex == 1 ? true : false);
 
 		}  // End of ReadRebarSettings()
 
@@ -942,53 +942,53 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 			this.workflowReorder = AppConstants.WorkflowReorder.No;
 
-			if(Enum.IsDefined(typeof(AppConstants.WorkflowReorder), this.detailsSortCombo.SelectedIndex))
+			if(Enum.IsDefined(typeof(AppConstants.WorkflowReorder), this.redistributeCombo.SelectedIndex))
 
 			{
 
-				this.workflowReorder = (AppConstants.WorkflowReorder)this.detailsSortCombo.SelectedIndex;
+				this.workflowReorder = (AppConstants.WorkflowReorder)this.redistributeCombo.SelectedIndex;
 
 			}
 
 
 
-			this.reorderProperty = this.detailsNameTextBox.Text.Trim();
+			this.reorderProperty = this.sortUdaTextBox.Text.Trim();
 
 			this.reorderUdaType = AppConstants.UdaType.Integer;
 
-			if(Enum.IsDefined(typeof(AppConstants.UdaType), this.detailsNameCombo.SelectedIndex))
+			if(Enum.IsDefined(typeof(AppConstants.UdaType), this.sortUdaTypeCombo.SelectedIndex))
 
 			{
 
-				this.reorderUdaType = (AppConstants.UdaType)this.detailsNameCombo.SelectedIndex;
+				this.reorderUdaType = (AppConstants.UdaType)this.sortUdaTypeCombo.SelectedIndex;
 
 			}
 
 
 
-			this.sortProperty = this.detailsValueTextBox.Text.Trim();
+			this.sortProperty = this.valuesUdaTextBox.Text.Trim();
 
 			this.sortUdaType = AppConstants.UdaType.Integer;
 
-			if(Enum.IsDefined(typeof(AppConstants.UdaType), this.detailsValueCombo.SelectedIndex))
+			if(Enum.IsDefined(typeof(AppConstants.UdaType), this.valuesUdaTypeCombo.SelectedIndex))
 
 			{
 
-				this.sortUdaType = (AppConstants.UdaType)this.detailsValueCombo.SelectedIndex;
+				this.sortUdaType = (AppConstants.UdaType)this.valuesUdaTypeCombo.SelectedIndex;
 
 			}
 
 
 
-			this.groupProperty = this.detailsTextBox.Text.Trim();
+			this.groupProperty = this.targetUdaTextBox.Text.Trim();
 
 			this.groupUdaType = AppConstants.UdaType.Integer;
 
-			if(Enum.IsDefined(typeof(AppConstants.UdaType), this.detailsCombo.SelectedIndex))
+			if(Enum.IsDefined(typeof(AppConstants.UdaType), this.targetUdaTypeCombo.SelectedIndex))
 
 			{
 
-				this.groupUdaType = (AppConstants.UdaType)this.detailsCombo.SelectedIndex;
+				this.groupUdaType = (AppConstants.UdaType)this.targetUdaTypeCombo.SelectedIndex;
 
 			}
 

@@ -127,20 +127,20 @@ internal class AppConstants
             Horizontal,
             Vertical
         }
-        //Which objects are numbered (weldCombo):
+        //Which objects are numbered (objectsCombo):
         public enum NumberingMode
         {
             NumberAllParts,                     //Selected parts; every part's stored number is read
             NumberPartsWithSameName,            //All parts
             NumberPartsWithSameNameAndProfile   //Selected reinforcing bars
         }
-        //Weld numbers are grouped by the number of the main or the secondary part (objectCombo):
+        //Weld numbers are grouped by the number of the main or the secondary part (weldGroupByCombo):
         public enum ObjectKind
         {
             Main,
             Secondary
         }
-        //Existing weld numbers of a group are kept, or cleared first (udaCombo):
+        //Existing weld numbers of a group are kept, or cleared first (existingWeldNumbersCombo):
         public enum WeldKind
         {
             Separate,

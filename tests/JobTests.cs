@@ -32,12 +32,12 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006.Tests
                 {
                     Version version = typeof(MainForm).Assembly.GetName().Version;
                     Assert.Equal("CS Write Numbering Results Into UDA (ML006)", window.Form.Text);
-                    Assert.Equal(version.Major + "." + version.Minor + "." + version.Build, window.Get<Label>("settingsPrefixLabel").Text);
+                    Assert.Equal(version.Major + "." + version.Minor + "." + version.Build, window.Get<Label>("versionLabel").Text);
                     Assert.Equal("Start", window.Get<Button>("runButton").Text);
-                    Assert.Equal(0, window.Get<ComboBox>("weldCombo").SelectedIndex);
-                    Assert.Equal(1, window.Get<ComboBox>("partPrefixActionCombo").SelectedIndex);
-                    Assert.Equal("0", window.Get<TextBox>("settingsAuthorTextBox").Text);
-                    Assert.False(window.Get<TextBox>("modeOneValueBox").Enabled);
+                    Assert.Equal(0, window.Get<ComboBox>("objectsCombo").SelectedIndex);
+                    Assert.Equal(1, window.Get<ComboBox>("partPositionUdaCombo").SelectedIndex);
+                    Assert.Equal("0", window.Get<TextBox>("otherUdaValueTextBox").Text);
+                    Assert.False(window.Get<TextBox>("partPrefixTextBox").Enabled);
                     Assert.Equal(Path.Combine(Application.StartupPath, "CS_Write_Numbering_Results_Into_UDA_ML006.html"), window.Get<HelpProvider>("helpProvider").HelpNamespace);
                 }
             }
@@ -54,8 +54,8 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006.Tests
                 Part(11, children: Uda("NUMBERING_ON", "int", 1)),
                 Part(12, selected: "false", children: Uda("NUMBERING_ON", "int", 1))))
             {
-                window.Set("weldCombo", 1);
-                window.Set("weldPositionCombo", 1);
+                window.Set("objectsCombo", 1);
+                window.Set("runningNumberCombo", 1);
                 XElement model = window.Run();
                 Assert.Equal("1", UdaOf(model, 11, "NUMBERING_NR"));
                 Assert.Equal("2", UdaOf(model, 12, "NUMBERING_NR"));
@@ -71,7 +71,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006.Tests
                 Part(13, selected: "false", children: Uda("NUMBERING_NR", "string", 7)),
                 Part(14)))
             {
-                window.Set("weldPositionCombo", 1);
+                window.Set("runningNumberCombo", 1);
                 XElement model = window.Run();
                 Assert.Equal("8", UdaOf(model, 11, "NUMBERING_NR"));
                 Assert.Equal("3", UdaOf(model, 12, "NUMBERING_NR"));
@@ -84,9 +84,9 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006.Tests
         {
             using (MainWindow window = new MainWindow(Part(11, phase: "2", prefix: "(1)_p")))
             {
-                window.Set("modeOneCombo", 1);
-                window.Set("weldGroupCombo", 1);
-                window.Set("optionsCombo", 1);
+                window.Set("partPrefixActionCombo", 1);
+                window.Set("phaseBracketsCombo", 1);
+                window.Set("phaseSeparatorCombo", 1);
                 Assert.Equal("(2)_p", (string)Find(window.Run(), 11).Attribute("PartPrefix"));
             }
         }
@@ -96,9 +96,9 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006.Tests
         {
             using (MainWindow window = new MainWindow(Part(11)))
             {
-                window.Set("modeOneCombo", 2);
-                window.Set("modeOneValueBox", "X");
-                window.Set("modeTwoCombo", 6);
+                window.Set("partPrefixActionCombo", 2);
+                window.Set("partPrefixTextBox", "X");
+                window.Set("assemblyPrefixActionCombo", 6);
                 XElement part = Find(window.Run(), 11);
                 Assert.Equal("Xp", (string)part.Attribute("PartPrefix"));
                 Assert.Equal("Xp", (string)part.Attribute("AssemblyPrefix"));
@@ -110,10 +110,10 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006.Tests
         {
             using (MainWindow window = new MainWindow(Part(11)))
             {
-                window.Set("sourceModeCombo", 1);
-                window.Set("sourceValueBox", "5");
-                window.Set("targetModeCombo", 2);
-                window.Set("targetValueBox", "7");
+                window.Set("partStartNumberActionCombo", 1);
+                window.Set("partStartNumberTextBox", "5");
+                window.Set("assemblyStartNumberActionCombo", 2);
+                window.Set("assemblyStartNumberTextBox", "7");
                 XElement part = Find(window.Run(), 11);
                 Assert.Equal("6", (string)part.Attribute("PartStartNumber"));
                 Assert.Equal("7", (string)part.Attribute("AssemblyStartNumber"));
@@ -126,7 +126,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006.Tests
             using (MainWindow window = new MainWindow(Part(11, phase: "2", selected: "false"), Part(12, phase: "1"), Part(13, phase: "1"),
                 "<Assembly Id=\"100\" MainPart=\"11\" Secondaries=\"12\" />"))
             {
-                window.Set("weldNoteCombo", 1);
+                window.Set("phaseUdaCombo", 1);
                 XElement model = window.Run();
                 Assert.Equal("2", UdaOf(model, 12, "PHASE_NR"));
                 Assert.Equal("1", UdaOf(model, 13, "PHASE_NR"));
@@ -139,7 +139,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006.Tests
             using (MainWindow window = new MainWindow(Part(11, phase: "2", selected: "false"), Part(12, phase: "1"),
                 "<Assembly Id=\"100\" MainPart=\"11\" Secondaries=\"12\" />"))
             {
-                window.Set("settingsReportCombo", 1);
+                window.Set("mainPartPhaseCombo", 1);
                 Assert.Equal("2", (string)Find(window.Run(), 12).Attribute("Phase"));
             }
         }
@@ -149,15 +149,15 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006.Tests
         {
             using (MainWindow window = new MainWindow(Part(11, children: Report("PART_POS", "p1001") + Uda("W", "double", 10))))
             {
-                window.Set("partPrefixActionCombo", 0);
-                window.Set("partPrefixTextBox", "POS");
-                window.Set("assemblyStartCombo", 0);
-                window.Set("assemblyStartTextBox", "ASN");
-                window.Set("rebarPrefixCombo", 1);
-                window.Set("settingsStatusCombo", 2);
-                window.Set("settingsVersionTextBox", "W");
-                window.Set("settingsAuthorTextBox", "2,5");
-                window.Set("settingsAuthorCombo", 1);
+                window.Set("partPositionUdaCombo", 0);
+                window.Set("partPositionUdaTextBox", "POS");
+                window.Set("assemblyStartNumberUdaCombo", 0);
+                window.Set("assemblyStartNumberUdaTextBox", "ASN");
+                window.Set("assemblyStartNumberUdaTypeCombo", 1);
+                window.Set("otherUdaSignCombo", 2);
+                window.Set("otherUdaTextBox", "W");
+                window.Set("otherUdaValueTextBox", "2,5");
+                window.Set("otherUdaTypeCombo", 1);
                 XElement part = Find(window.Run(), 11);
                 Assert.Equal("p1001", UdaOf(part.Parent, 11, "POS"));
                 Assert.Equal("1", UdaOf(part.Parent, 11, "ASN"));
@@ -174,7 +174,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006.Tests
                 "<Weld Id=\"200\" Kind=\"Weld\" MainObject=\"11\" SecondaryObject=\"12\" />",
                 "<Weld Id=\"201\" Kind=\"PolygonWeld\" MainObject=\"11\" SecondaryObject=\"12\" />"))
             {
-                window.Set("weldOrderCombo", 1);
+                window.Set("numberWeldsCombo", 1);
                 XElement model = window.Run();
                 Assert.Equal("1", UdaOf(model, 200, "WELD_NR"));
                 Assert.Equal("2", (string)Find(model, 201).Attribute("ReferenceText"));
@@ -189,11 +189,11 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006.Tests
                 "<Weld Id=\"200\" Kind=\"Weld\" MainObject=\"11\" SecondaryObject=\"12\" />",
                 "<Rebar Id=\"300\" Kind=\"SingleRebar\" Father=\"12\" Size=\"12\" Prefix=\"R\" />"))
             {
-                window.Set("filterModeCombo", 2);
-                window.Set("levelOneCombo", 2);
-                window.Set("levelTwoCombo", 1);
-                window.Set("levelTwoValueBox", "MAIN");
-                window.Set("levelThreeCombo", 3);
+                window.Set("mainPartPropertyCombo", 2);
+                window.Set("secondaryPropertyCombo", 2);
+                window.Set("rebarPropertyCombo", 1);
+                window.Set("rebarUdaTextBox", "MAIN");
+                window.Set("weldPropertyCombo", 3);
                 XElement model = window.Run();
                 Assert.Equal("N11", (string)Find(model, 12).Attribute("Name"));
                 Assert.Equal("N11", UdaOf(model, 300, "MAIN"));
@@ -206,10 +206,10 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006.Tests
         {
             using (MainWindow window = new MainWindow(Part(11, children: Report("PART_POS", "p1001"))))
             {
-                window.Set("groupModeCombo", 1);
-                window.Set("reportNoteTextBox", "1");
-                window.Set("reportFileTextBox", "1");
-                window.Set("fourthTargetBox", "CUT");
+                window.Set("positionTypeCombo", 1);
+                window.Set("cutAtStartTextBox", "1");
+                window.Set("cutAtEndTextBox", "1");
+                window.Set("positionUdaTextBox", "CUT");
                 Assert.Equal("100", UdaOf(window.Run(), 11, "CUT"));
             }
         }
@@ -222,10 +222,10 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006.Tests
                 "<Rebar Id=\"300\" Kind=\"SingleRebar\" Father=\"12\" Size=\"12\" Prefix=\"R\" Phase=\"2\" />",
                 "<Rebar Id=\"301\" Kind=\"RebarMesh\" Father=\"12\" Size=\"12\" Prefix=\"M\" Phase=\"2\" />"))
             {
-                window.Set("separatorCombo", 2);
-                window.Set("separatorBox", "T");
-                window.Set("settingsIncrementCombo", 1);
-                window.Set("settingsVersionCombo", 1);
+                window.Set("rebarPrefixActionCombo", 2);
+                window.Set("rebarPrefixTextBox", "T");
+                window.Set("rebarSeparatorBeforeCombo", 1);
+                window.Set("rebarPhaseUdaCombo", 1);
                 XElement model = window.Run();
                 Assert.Equal("R_T", (string)Find(model, 300).Attribute("Prefix"));
                 Assert.Equal("M", (string)Find(model, 301).Attribute("Prefix"));
@@ -246,11 +246,11 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006.Tests
             using (MainWindow window = new MainWindow(part(11, 3, 10), part(12, 1, 30), part(13, 2, 20),
                 "<Assembly Id=\"100\" MainPart=\"11\" Secondaries=\"12 13\" />"))
             {
-                window.Set("detailsSortCombo", direction);
-                window.Set("detailsNameTextBox", "ORDER");
-                window.Set("detailsValueTextBox", "VAL");
-                window.Set("detailsValueCombo", typeIndex);
-                window.Set("detailsTextBox", "NEW");
+                window.Set("redistributeCombo", direction);
+                window.Set("sortUdaTextBox", "ORDER");
+                window.Set("valuesUdaTextBox", "VAL");
+                window.Set("valuesUdaTypeCombo", typeIndex);
+                window.Set("targetUdaTextBox", "NEW");
                 XElement model = window.Run();
                 Assert.Equal(new[] { part11, part12, part13 }, new[] { 11, 12, 13 }.Select(id => UdaOf(model, id, "NEW")));
             }
@@ -262,7 +262,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006.Tests
             using (MainWindow window = new MainWindow(Part(11, children: Uda("NUMBERING_ON", "int", 1))))
             {
                 string before = File.ReadAllText(window.ModelFile);
-                window.Set("weldPositionCombo", 1);
+                window.Set("runningNumberCombo", 1);
                 window.Run("ProgressCancel");
                 Assert.Equal(before, File.ReadAllText(window.ModelFile));
                 Assert.True(window.Form.m_UserClickedCancelButton);
@@ -277,22 +277,22 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006.Tests
             {
                 KeyPressEventArgs letter = new KeyPressEventArgs('a');
                 KeyPressEventArgs digit = new KeyPressEventArgs('5');
-                TextBox box = window.Get<TextBox>("reportPathTextBox");
+                TextBox box = window.Get<TextBox>("removeToTextBox");
                 typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { letter });
                 typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { digit });
                 Assert.True(letter.Handled);
                 Assert.False(digit.Handled);
 
-                window.Set("modeOneCombo", 3);
-                window.Set("separatorCombo", 8);
-                window.Set("detailsSortCombo", 1);
-                Assert.True(window.Get<TextBox>("modeOneValueBox").Enabled);
-                Assert.True(window.Get<TextBox>("separatorBox").Enabled);
-                Assert.True(window.Get<ComboBox>("prefixBox").Enabled);
-                Assert.True(window.Get<TextBox>("detailsTextBox").Enabled);
-                window.Set("separatorCombo", 1);
-                Assert.False(window.Get<TextBox>("separatorBox").Enabled);
-                Assert.False(window.Get<ComboBox>("prefixBox").Enabled);
+                window.Set("partPrefixActionCombo", 3);
+                window.Set("rebarPrefixActionCombo", 8);
+                window.Set("redistributeCombo", 1);
+                Assert.True(window.Get<TextBox>("partPrefixTextBox").Enabled);
+                Assert.True(window.Get<TextBox>("rebarPrefixTextBox").Enabled);
+                Assert.True(window.Get<ComboBox>("oldRebarPrefixCombo").Enabled);
+                Assert.True(window.Get<TextBox>("targetUdaTextBox").Enabled);
+                window.Set("rebarPrefixActionCombo", 1);
+                Assert.False(window.Get<TextBox>("rebarPrefixTextBox").Enabled);
+                Assert.False(window.Get<ComboBox>("oldRebarPrefixCombo").Enabled);
             }
         }
 

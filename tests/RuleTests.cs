@@ -22,33 +22,33 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006.Tests
                 Part(14, children: Uda("NUMBERING_ON", "int", 1) + Uda("NUMBERING_NR", "string", 3)),
                 Part(15, children: Uda("NUMBERING_ON", "int", 0) + Uda("NUMBERING_NR", "string", 5))))
             {
-                window.Set("weldPositionCombo", 1);
+                window.Set("runningNumberCombo", 1);
                 XElement model = window.Run();
                 Assert.Equal(new[] { "6", "7", "3", "" }, new[] { 11, 12, 14, 15 }.Select(id => UdaOf(model, id, "NUMBERING_NR")));
             }
         }
 
         [Theory]
-        [InlineData("modeOneCombo", 2, "X", "Xp", "Xp")]
-        [InlineData("modeOneCombo", 3, "Q", "p", "Q")]
-        [InlineData("modeOneCombo", 3, "", "p", "p")]
-        [InlineData("modeOneCombo", 4, "", "(1)_p", "p")]
-        [InlineData("modeOneCombo", 5, "", "(1)_p", "[1]-(1)_p")]
-        [InlineData("modeOneCombo", 6, "", "p", "")]
-        [InlineData("modeTwoCombo", 1, "", "[1]-A", "[2]-A")]
-        [InlineData("modeTwoCombo", 4, "", "1.A", "A")]
-        [InlineData("modeTwoCombo", 5, "", "A", "")]
+        [InlineData("partPrefixActionCombo", 2, "X", "Xp", "Xp")]
+        [InlineData("partPrefixActionCombo", 3, "Q", "p", "Q")]
+        [InlineData("partPrefixActionCombo", 3, "", "p", "p")]
+        [InlineData("partPrefixActionCombo", 4, "", "(1)_p", "p")]
+        [InlineData("partPrefixActionCombo", 5, "", "(1)_p", "[1]-(1)_p")]
+        [InlineData("partPrefixActionCombo", 6, "", "p", "")]
+        [InlineData("assemblyPrefixActionCombo", 1, "", "[1]-A", "[2]-A")]
+        [InlineData("assemblyPrefixActionCombo", 4, "", "1.A", "A")]
+        [InlineData("assemblyPrefixActionCombo", 5, "", "A", "")]
         public void PrefixActions(string combo, int action, string text, string prefix, string expected)
         {
-            string attribute = combo == "modeOneCombo" ? "PartPrefix" : "AssemblyPrefix";
+            string attribute = combo == "partPrefixActionCombo" ? "PartPrefix" : "AssemblyPrefix";
             using (MainWindow window = new MainWindow(Part(11, phase: "1", selected: "false"),
                 Part(12, phase: "2", children: "").Replace("AssemblyPrefix=\"A\"", "AssemblyPrefix=\"" + prefix + "\"").Replace("PartPrefix=\"p\"", "PartPrefix=\"" + prefix + "\""),
                 Assembly))
             {
                 window.Set(combo, action);
-                window.Set(combo == "modeOneCombo" ? "modeOneValueBox" : "modeTwoValueBox", text);
-                window.Set("weldGroupCombo", 2);
-                window.Set("optionsCombo", 2);
+                window.Set(combo == "partPrefixActionCombo" ? "partPrefixTextBox" : "assemblyPrefixTextBox", text);
+                window.Set("phaseBracketsCombo", 2);
+                window.Set("phaseSeparatorCombo", 2);
                 Assert.Equal(expected, (string)Find(window.Run(), 12).Attribute(attribute));
             }
         }
@@ -61,10 +61,10 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006.Tests
         {
             using (MainWindow window = new MainWindow(Part(11)))
             {
-                window.Set("sourceModeCombo", action);
-                window.Set("sourceValueBox", text);
+                window.Set("partStartNumberActionCombo", action);
+                window.Set("partStartNumberTextBox", text);
                 Assert.Equal(expectedStart, (string)Find(window.Run(), 11).Attribute("PartStartNumber"));
-                Assert.Equal(expectedBox, window.Get<System.Windows.Forms.TextBox>("sourceValueBox").Text);
+                Assert.Equal(expectedBox, window.Get<System.Windows.Forms.TextBox>("partStartNumberTextBox").Text);
             }
         }
 
@@ -75,12 +75,12 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006.Tests
         {
             using (MainWindow window = new MainWindow(Part(11, children: Report("PART_POS", "p1"))))
             {
-                window.Set("partPrefixActionCombo", 0);
-                window.Set("partPrefixTextBox", "POS");
-                window.Set("settingsNoteCombo", 0);
-                window.Set("settingsNoteTextBox", "NM");
-                window.Set("settingsValueCombo", 1);
-                window.Set("settingsDateCombo", 0);
+                window.Set("partPositionUdaCombo", 0);
+                window.Set("partPositionUdaTextBox", "POS");
+                window.Set("firstPropertyUdaCombo", 0);
+                window.Set("firstPropertyUdaTextBox", "NM");
+                window.Set("firstPropertyUdaTypeCombo", 1);
+                window.Set("firstPropertyCombo", 0);
                 XElement model = window.Run(answer);
                 Assert.Contains("11", window.DialogText);
                 Assert.Equal(position, UdaOf(model, 11, "POS"));
@@ -93,10 +93,10 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006.Tests
         {
             using (MainWindow window = new MainWindow(Part(11, children: Report("LENGTH", "6000.5"))))
             {
-                window.Set("settingsAuthorTextBox", "");
-                window.Set("settingsValueTextCombo", 0);
-                window.Set("settingsNameTextBox", "LEN");
-                window.Set("settingsNameCombo", 1);
+                window.Set("otherUdaValueTextBox", "");
+                window.Set("secondPropertyUdaCombo", 0);
+                window.Set("secondPropertyUdaTextBox", "LEN");
+                window.Set("secondPropertyUdaTypeCombo", 1);
                 XElement model = window.Run("Continue");
                 Assert.Equal(0, window.Dialogs);
                 Assert.Equal("6000", UdaOf(model, 11, "LEN"));
@@ -116,9 +116,9 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006.Tests
                 "<Weld Id=\"200\" Kind=\"Weld\" MainObject=\"11\" SecondaryObject=\"12\" />",
                 "<Weld Id=\"201\" Kind=\"Weld\" MainObject=\"11\" SecondaryObject=\"13\" ReferenceText=\"1\">" + Uda("WELD_NR", "string", 1) + "</Weld>"))
             {
-                window.Set("weldOrderCombo", 1);
-                window.Set("objectCombo", groupBy);
-                window.Set("udaCombo", existing);
+                window.Set("numberWeldsCombo", 1);
+                window.Set("weldGroupByCombo", groupBy);
+                window.Set("existingWeldNumbersCombo", existing);
                 XElement model = window.Run();
                 Assert.Equal(weld200, (string)Find(model, 200).Attribute("ReferenceText"));
                 Assert.Equal(weld201, (string)Find(model, 201).Attribute("ReferenceText"));
@@ -133,10 +133,10 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006.Tests
         {
             using (MainWindow window = new MainWindow(Part(11, children: Report("PART_POS", "p1001") + Report("ASSEMBLY_POS", "A12"))))
             {
-                window.Set("groupModeCombo", position);
-                window.Set("reportFormatTextBox", from);
-                window.Set("reportPathTextBox", to);
-                window.Set("fourthTargetBox", "CUT");
+                window.Set("positionTypeCombo", position);
+                window.Set("removeFromTextBox", from);
+                window.Set("removeToTextBox", to);
+                window.Set("positionUdaTextBox", "CUT");
                 Assert.Equal(expected, UdaOf(window.Run(), 11, "CUT"));
             }
         }
@@ -153,12 +153,12 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006.Tests
                 "<Rebar Id=\"300\" Kind=\"SingleRebar\" Father=\"11\" Size=\"12\" Prefix=\"R\" Phase=\"2\" Selected=\"true\">" + Uda("MARK", "string", "M1") + "</Rebar>",
                 "<Rebar Id=\"301\" Kind=\"RebarGroup\" Father=\"11\" Size=\"16\" Prefix=\"S\" Phase=\"1\">" + Uda("MARK", "string", "M2") + "</Rebar>"))
             {
-                window.Set("weldCombo", objects);
-                window.Set("separatorCombo", action);
-                window.Set("separatorBox", "MARK");
-                window.Set("prefixBox", oldPrefix);
-                window.Set("settingsIncrementCombo", before);
-                window.Set("settingsStartCombo", after);
+                window.Set("objectsCombo", objects);
+                window.Set("rebarPrefixActionCombo", action);
+                window.Set("rebarPrefixTextBox", "MARK");
+                window.Set("oldRebarPrefixCombo", oldPrefix);
+                window.Set("rebarSeparatorBeforeCombo", before);
+                window.Set("rebarSeparatorAfterCombo", after);
                 XElement model = window.Run();
                 Assert.Equal(rebar300, (string)Find(model, 300).Attribute("Prefix"));
                 Assert.Equal(rebar301, (string)Find(model, 301).Attribute("Prefix"));
@@ -176,11 +176,11 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006.Tests
                     + Report("LOCATION_BREAKDOWN_STRUCTURE.STOREY_NAME", "L1") + "</Rebar>",
                 "<Rebar Id=\"301\" Kind=\"RebarGroup\" Father=\"11\" Size=\"16\" Prefix=\"S\" Phase=\"1\" />"))
             {
-                window.Set("separatorCombo", 2);
-                window.Set("prefixBox", 1);
-                window.Set("separatorCombo", action);
-                window.Set("separatorBox", "MARK");
-                window.Set("settingsVersionCombo", 1);
+                window.Set("rebarPrefixActionCombo", 2);
+                window.Set("oldRebarPrefixCombo", 1);
+                window.Set("rebarPrefixActionCombo", action);
+                window.Set("rebarPrefixTextBox", "MARK");
+                window.Set("rebarPhaseUdaCombo", 1);
                 XElement model = window.Run();
                 Assert.Equal(rebar300, (string)Find(model, 300).Attribute("Prefix"));
                 Assert.Equal(rebar301, (string)Find(model, 301).Attribute("Prefix"));
@@ -193,9 +193,9 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006.Tests
         {
             using (MainWindow window = new MainWindow(Part(11), Part(12, selected: "false"), Assembly))
             {
-                window.Set("filterModeCombo", 1);
-                window.Set("filterValueBox", "MISSING");
-                window.Set("levelOneCombo", 2);
+                window.Set("mainPartPropertyCombo", 1);
+                window.Set("mainPartUdaTextBox", "MISSING");
+                window.Set("secondaryPropertyCombo", 2);
                 window.Run("Cancel");
                 Assert.Contains("11", window.DialogText);
                 Assert.Equal("N12", (string)Find(XDocument.Load(window.ModelFile).Root, 12).Attribute("Name"));
@@ -204,12 +204,12 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006.Tests
                 "<Assembly Id=\"100\" MainPart=\"11\" Secondaries=\"12\" />",
                 "<Weld Id=\"200\" Kind=\"Weld\" MainObject=\"11\" SecondaryObject=\"12\" />"))
             {
-                window.Set("filterModeCombo", 1);
-                window.Set("filterValueBox", "CODE");
-                window.Set("levelOneValueBox", "CODE_NR");
-                window.Set("levelOneTargetCombo", 1);
-                window.Set("levelTwoCombo", 0);
-                window.Set("levelThreeCombo", 2);
+                window.Set("mainPartPropertyCombo", 1);
+                window.Set("mainPartUdaTextBox", "CODE");
+                window.Set("secondaryUdaTextBox", "CODE_NR");
+                window.Set("secondaryUdaTypeCombo", 1);
+                window.Set("rebarPropertyCombo", 0);
+                window.Set("weldPropertyCombo", 2);
                 XElement model = window.Run("Continue");
                 Assert.Contains("12", window.DialogText);
                 Assert.Null(UdaOf(model, 12, "CODE_NR"));
@@ -221,14 +221,14 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006.Tests
                 "<Weld Id=\"201\" Kind=\"Weld\" MainObject=\"11\" SecondaryObject=\"12\" />",
                 "<Rebar Id=\"300\" Kind=\"SingleRebar\" Father=\"12\" />", "<Rebar Id=\"301\" Kind=\"SingleRebar\" Father=\"12\" />"))
             {
-                window.Set("filterModeCombo", 1);
-                window.Set("filterValueBox", "CODE");
-                window.Set("levelTwoCombo", 1);
-                window.Set("levelTwoValueBox", "CODE_NR");
-                window.Set("levelTwoTargetCombo", 1);
-                window.Set("levelThreeCombo", 1);
-                window.Set("levelThreeValueBox", "CODE_NR");
-                window.Set("levelThreeTargetCombo", 1);
+                window.Set("mainPartPropertyCombo", 1);
+                window.Set("mainPartUdaTextBox", "CODE");
+                window.Set("rebarPropertyCombo", 1);
+                window.Set("rebarUdaTextBox", "CODE_NR");
+                window.Set("rebarUdaTypeCombo", 1);
+                window.Set("weldPropertyCombo", 1);
+                window.Set("weldUdaTextBox", "CODE_NR");
+                window.Set("weldUdaTypeCombo", 1);
                 window.Run("Cancel");
                 Assert.Equal(1, window.Dialogs);
             }
