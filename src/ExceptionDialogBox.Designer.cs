@@ -17,19 +17,19 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ExceptionDialogBox));
-            this.lblShapeCode = new System.Windows.Forms.Label();
+            this.lblMessage = new System.Windows.Forms.Label();
             this.btnCancel = new System.Windows.Forms.Button();
             this.btnContinue = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
-            // lblShapeCode
+            // lblMessage
             // 
-            this.lblShapeCode.AutoSize = true;
-            this.lblShapeCode.Location = new System.Drawing.Point(12, 9);
-            this.lblShapeCode.Name = "lblShapeCode";
-            this.lblShapeCode.Size = new System.Drawing.Size(69, 13);
-            this.lblShapeCode.TabIndex = 0;
-            this.lblShapeCode.Text = "Exceptions";
+            this.lblMessage.AutoSize = true;
+            this.lblMessage.Location = new System.Drawing.Point(12, 9);
+            this.lblMessage.Name = "lblMessage";
+            this.lblMessage.Size = new System.Drawing.Size(69, 13);
+            this.lblMessage.TabIndex = 0;
+            this.lblMessage.Text = "Exceptions";
             // 
             // btnCancel
             // 
@@ -60,7 +60,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
             this.ControlBox = false;
             this.Controls.Add(this.btnContinue);
             this.Controls.Add(this.btnCancel);
-            this.Controls.Add(this.lblShapeCode);
+            this.Controls.Add(this.lblMessage);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.MaximizeBox = false;
@@ -75,7 +75,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
         #region Windows Form Designer generated code
         private System.ComponentModel.IContainer components;
-        private System.Windows.Forms.Label lblShapeCode;
+        private System.Windows.Forms.Label lblMessage;
         private System.Windows.Forms.Button btnCancel;
         private System.Windows.Forms.Button btnContinue;
         #endregion

@@ -23,7 +23,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
             this.Text = mainForm.Text + " " + csLocalization.GetText("Exceptions");
 
             // Labels
-            this.lblShapeCode.Text = csLocalization.GetText(lblShapeCode.Text);
+            this.lblMessage.Text = csLocalization.GetText(lblMessage.Text);
 
             // Buttons
             this.btnCancel.Text = csLocalization.GetText(btnCancel.Text);
@@ -36,7 +36,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
         /// </summary>
         public void SetExceptionTextAndButtons(string text, ExceptionDialogBoxButtons buttons)
         {
-            lblShapeCode.Text = text;
+            lblMessage.Text = text;
 
             switch (buttons)
             {

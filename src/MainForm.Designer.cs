@@ -708,7 +708,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
             this.assemblyStartNumberTextBox.Name = StringResources.GetString(11523);
             this.assemblyStartNumberTextBox.Size = new System.Drawing.Size(120, 20);
             this.assemblyStartNumberTextBox.TabIndex = 15;
-            this.assemblyStartNumberTextBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.OnDigitKeyPressTwo);
+            this.assemblyStartNumberTextBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.OnAssemblyStartNumberKeyPress);
             // 
             // assemblyStartNumberActionCombo
             // 
@@ -725,7 +725,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
             this.assemblyStartNumberActionCombo.Name = StringResources.GetString(11745);
             this.assemblyStartNumberActionCombo.Size = new System.Drawing.Size(160, 21);
             this.assemblyStartNumberActionCombo.TabIndex = 14;
-            this.assemblyStartNumberActionCombo.SelectedIndexChanged += new System.EventHandler(this.OnTargetModeChanged);
+            this.assemblyStartNumberActionCombo.SelectedIndexChanged += new System.EventHandler(this.OnAssemblyStartNumberActionChanged);
             // 
             // assemblyStartNumberLabel
             // 
@@ -748,7 +748,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
             this.partStartNumberTextBox.Name = StringResources.GetString(11843);
             this.partStartNumberTextBox.Size = new System.Drawing.Size(120, 20);
             this.partStartNumberTextBox.TabIndex = 12;
-            this.partStartNumberTextBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.OnDigitKeyPressOne);
+            this.partStartNumberTextBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.OnPartStartNumberKeyPress);
             // 
             // partStartNumberActionCombo
             // 
@@ -765,7 +765,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
             this.partStartNumberActionCombo.Name = StringResources.GetString(11878);
             this.partStartNumberActionCombo.Size = new System.Drawing.Size(160, 21);
             this.partStartNumberActionCombo.TabIndex = 11;
-            this.partStartNumberActionCombo.SelectedIndexChanged += new System.EventHandler(this.OnSourceModeChanged);
+            this.partStartNumberActionCombo.SelectedIndexChanged += new System.EventHandler(this.OnPartStartNumberActionChanged);
             // 
             // partStartNumberLabel
             // 
@@ -808,7 +808,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
             this.assemblyPrefixActionCombo.Name = StringResources.GetString(12154);
             this.assemblyPrefixActionCombo.Size = new System.Drawing.Size(160, 21);
             this.assemblyPrefixActionCombo.TabIndex = 8;
-            this.assemblyPrefixActionCombo.SelectedIndexChanged += new System.EventHandler(this.OnSecondModeChanged);
+            this.assemblyPrefixActionCombo.SelectedIndexChanged += new System.EventHandler(this.OnAssemblyPrefixActionChanged);
             // 
             // assemblyPrefixLabel
             // 
@@ -851,7 +851,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
             this.partPrefixActionCombo.Name = StringResources.GetString(12179);
             this.partPrefixActionCombo.Size = new System.Drawing.Size(160, 21);
             this.partPrefixActionCombo.TabIndex = 5;
-            this.partPrefixActionCombo.SelectedIndexChanged += new System.EventHandler(this.OnFirstModeChanged);
+            this.partPrefixActionCombo.SelectedIndexChanged += new System.EventHandler(this.OnPartPrefixActionChanged);
             // 
             // partPrefixLabel
             // 
@@ -1331,7 +1331,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
             this.rebarPrefixActionCombo.Name = StringResources.GetString(13752);
             this.rebarPrefixActionCombo.Size = new System.Drawing.Size(160, 21);
             this.rebarPrefixActionCombo.TabIndex = 1;
-            this.rebarPrefixActionCombo.SelectedIndexChanged += new System.EventHandler(this.OnSeparatorChanged);
+            this.rebarPrefixActionCombo.SelectedIndexChanged += new System.EventHandler(this.OnRebarPrefixActionChanged);
             // 
             // rebarPrefixLabel
             // 
@@ -1779,7 +1779,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
             this.weldPropertyCombo.Name = StringResources.GetString(12918);
             this.weldPropertyCombo.Size = new System.Drawing.Size(190, 21);
             this.weldPropertyCombo.TabIndex = 15;
-            this.weldPropertyCombo.SelectedIndexChanged += new System.EventHandler(this.OnLevelThreeChanged);
+            this.weldPropertyCombo.SelectedIndexChanged += new System.EventHandler(this.OnWeldPropertyChanged);
             // 
             // copyPropertiesPictureBox
             // 
@@ -1837,7 +1837,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
             this.rebarPropertyCombo.Name = StringResources.GetString(12941);
             this.rebarPropertyCombo.Size = new System.Drawing.Size(190, 21);
             this.rebarPropertyCombo.TabIndex = 11;
-            this.rebarPropertyCombo.SelectedIndexChanged += new System.EventHandler(this.OnLevelTwoChanged);
+            this.rebarPropertyCombo.SelectedIndexChanged += new System.EventHandler(this.OnRebarPropertyChanged);
             // 
             // secondaryUdaTypeCombo
             // 
@@ -1883,7 +1883,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
             this.secondaryPropertyCombo.Name = StringResources.GetString(13071);
             this.secondaryPropertyCombo.Size = new System.Drawing.Size(190, 21);
             this.secondaryPropertyCombo.TabIndex = 8;
-            this.secondaryPropertyCombo.SelectedIndexChanged += new System.EventHandler(this.OnLevelOneChanged);
+            this.secondaryPropertyCombo.SelectedIndexChanged += new System.EventHandler(this.OnSecondaryPropertyChanged);
             // 
             // copyUdaTypeLabel
             // 
@@ -1979,7 +1979,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
             this.mainPartPropertyCombo.Name = StringResources.GetString(15582);
             this.mainPartPropertyCombo.Size = new System.Drawing.Size(190, 21);
             this.mainPartPropertyCombo.TabIndex = 1;
-            this.mainPartPropertyCombo.SelectedIndexChanged += new System.EventHandler(this.OnFilterModeChanged);
+            this.mainPartPropertyCombo.SelectedIndexChanged += new System.EventHandler(this.OnMainPartPropertyChanged);
             // 
             // mainPartPropertyLabel
             // 
@@ -2174,7 +2174,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
             this.redistributeCombo.Name = StringResources.GetString(16024);
             this.redistributeCombo.Size = new System.Drawing.Size(153, 21);
             this.redistributeCombo.TabIndex = 1;
-            this.redistributeCombo.SelectedIndexChanged += new System.EventHandler(this.OnOptionalModeChanged);
+            this.redistributeCombo.SelectedIndexChanged += new System.EventHandler(this.OnRedistributeChanged);
             // 
             // redistributeLabel
             // 
@@ -2232,7 +2232,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
             this.removeToTextBox.Name = StringResources.GetString(16135);
             this.removeToTextBox.Size = new System.Drawing.Size(65, 20);
             this.removeToTextBox.TabIndex = 11;
-            this.removeToTextBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.OnDigitKeyPressFive);
+            this.removeToTextBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.OnRemoveToKeyPress);
             // 
             // cutAtEndTextBox
             // 
@@ -2243,7 +2243,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
             this.cutAtEndTextBox.Name = StringResources.GetString(16171);
             this.cutAtEndTextBox.Size = new System.Drawing.Size(65, 20);
             this.cutAtEndTextBox.TabIndex = 10;
-            this.cutAtEndTextBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.OnDigitKeyPressSix);
+            this.cutAtEndTextBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.OnCutAtEndKeyPress);
             // 
             // removeFromTextBox
             // 
@@ -2255,7 +2255,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
             this.removeFromTextBox.Size = new System.Drawing.Size(65, 20);
             this.removeFromTextBox.TabIndex = 9;
             this.removeFromTextBox.Text = StringResources.GetString(16362);
-            this.removeFromTextBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.OnDigitKeyPressFour);
+            this.removeFromTextBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.OnRemoveFromKeyPress);
             // 
             // cutAtStartTextBox
             // 
@@ -2266,7 +2266,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
             this.cutAtStartTextBox.Name = StringResources.GetString(16284);
             this.cutAtStartTextBox.Size = new System.Drawing.Size(65, 20);
             this.cutAtStartTextBox.TabIndex = 8;
-            this.cutAtStartTextBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.OnDigitKeyPressThree);
+            this.cutAtStartTextBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.OnCutAtStartKeyPress);
             // 
             // stringUdaNoteLabel
             // 
@@ -2355,7 +2355,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
             this.positionTypeCombo.Name = StringResources.GetString(14481);
             this.positionTypeCombo.Size = new System.Drawing.Size(121, 21);
             this.positionTypeCombo.TabIndex = 1;
-            this.positionTypeCombo.SelectedIndexChanged += new System.EventHandler(this.OnGroupModeChanged);
+            this.positionTypeCombo.SelectedIndexChanged += new System.EventHandler(this.OnPositionTypeChanged);
             // 
             // positionTypeLabel
             // 
@@ -2467,7 +2467,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
             this.MinimumSize = new System.Drawing.Size(574, 548);
             this.Name = StringResources.GetString(14815);
             this.Text = StringResources.GetString(9320);
-            this.Load += new System.EventHandler(this.OnTabsVisibilityChanged);
+            this.Load += new System.EventHandler(this.OnMainFormLoad);
             this.mainTabControl.ResumeLayout(false);
             this.numberingTab.ResumeLayout(false);
             this.numberingTab.PerformLayout();

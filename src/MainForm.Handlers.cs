@@ -11,8 +11,8 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
         private void OnRunClicked(object sender, EventArgs e)
         {                  
             ReadNumberingSettings();
-            ReadObjectOptions();
-            ReadObjectNameSettings();
+            ReadWeldSettings();
+            ReadPrefixSettings();
             ReadUdaSettings();
             ReadObjectPropertySettings();
             ReadPositionSettings();
@@ -20,7 +20,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
             ReadWorkflowSettings();
 
             // Run the backgroundWorker.
-            if (HasPrefixOrSuffix() || IsObjectOptionEnabled() || HasUdaSlotEnabled() || HasObjectProperties() || HasPositionRange() || HasRebarAction() || HasWorkflowReorder())
+            if (HasNumberingAction() || HasWeldNumbering() || HasUdaSlotEnabled() || HasObjectProperties() || HasPositionRange() || HasRebarAction() || HasWorkflowReorder())
             {                    
                 // Disable run and close buttons
                 runButton.Enabled = false;
@@ -76,7 +76,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
             System.Windows.Forms.Application.DoEvents();            
         }
 
-        private void OnDigitKeyPressOne(object sender, KeyPressEventArgs e)
+        private void OnPartStartNumberKeyPress(object sender, KeyPressEventArgs e)
         {
             // this event is for only digits and back space key. 
             if (Char.IsDigit(e.KeyChar) == false)
@@ -88,7 +88,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
                 }
             }
         }
-        private void OnDigitKeyPressTwo(object sender, KeyPressEventArgs e)
+        private void OnAssemblyStartNumberKeyPress(object sender, KeyPressEventArgs e)
         {
             // this event is for only digits and back space key. 
             if (Char.IsDigit(e.KeyChar) == false)
@@ -100,7 +100,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
                 }
             }
         }
-        private void OnDigitKeyPressThree(object sender, KeyPressEventArgs e)
+        private void OnCutAtStartKeyPress(object sender, KeyPressEventArgs e)
         {
             // this event is for only digits and back space key. 
             if (Char.IsDigit(e.KeyChar) == false)
@@ -112,7 +112,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
                 }
             }
         }
-        private void OnDigitKeyPressFour(object sender, KeyPressEventArgs e)
+        private void OnRemoveFromKeyPress(object sender, KeyPressEventArgs e)
         {
             // this event is for only digits and back space key. 
             if (Char.IsDigit(e.KeyChar) == false)
@@ -124,7 +124,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
                 }
             }
         }
-        private void OnDigitKeyPressFive(object sender, KeyPressEventArgs e)
+        private void OnRemoveToKeyPress(object sender, KeyPressEventArgs e)
         {
             // only digits and the back space key are accepted
             bool isDigit = Char.IsDigit(e.KeyChar);
@@ -133,7 +133,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
                 e.Handled = true;
             }
         }
-        private void OnDigitKeyPressSix(object sender, KeyPressEventArgs e)
+        private void OnCutAtEndKeyPress(object sender, KeyPressEventArgs e)
         {
             // only digits and the back space key are accepted
             bool isDigit = Char.IsDigit(e.KeyChar);
@@ -143,7 +143,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
             }
         }
              
-        private void OnSourceModeChanged(object sender, EventArgs e)
+        private void OnPartStartNumberActionChanged(object sender, EventArgs e)
         {            
             if(partStartNumberActionCombo.SelectedIndex == 0) // -No-
             {
@@ -154,7 +154,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
                 partStartNumberTextBox.Enabled = true;
             }
         }
-        private void OnTargetModeChanged(object sender, EventArgs e)
+        private void OnAssemblyStartNumberActionChanged(object sender, EventArgs e)
         {
             if (assemblyStartNumberActionCombo.SelectedIndex == 0) // -No-
             {
@@ -165,7 +165,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
                 assemblyStartNumberTextBox.Enabled = true;
             }
         }        
-        private void OnFirstModeChanged(object sender, EventArgs e)
+        private void OnPartPrefixActionChanged(object sender, EventArgs e)
         {
             var lastIndex = partPrefixActionCombo.SelectedIndex;
             const int allGroups = 2;
@@ -179,7 +179,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
                 partPrefixTextBox.Enabled = false;
             }
         }
-        private void OnSecondModeChanged(object sender, EventArgs e)
+        private void OnAssemblyPrefixActionChanged(object sender, EventArgs e)
         {
             var lastIndex = assemblyPrefixActionCombo.SelectedIndex;
             const int allGroups = 2;
@@ -193,7 +193,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
                 assemblyPrefixTextBox.Enabled = false;
             }
         }
-        private void OnFilterModeChanged(object sender, EventArgs e)
+        private void OnMainPartPropertyChanged(object sender, EventArgs e)
         {
             if(mainPartPropertyCombo.SelectedIndex == 0) // -No-
             {
@@ -234,7 +234,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
                 weldUdaTypeCombo.Enabled = value3;
             }
         }
-        private void OnLevelOneChanged(object sender, EventArgs e)
+        private void OnSecondaryPropertyChanged(object sender, EventArgs e)
         {
             if (secondaryPropertyCombo.SelectedIndex == 1)
             {
@@ -247,7 +247,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
                 secondaryUdaTypeCombo.Enabled = false;
             }
         }
-        private void OnLevelTwoChanged(object sender, EventArgs e)
+        private void OnRebarPropertyChanged(object sender, EventArgs e)
         {
             if (rebarPropertyCombo.SelectedIndex == 1)
             {
@@ -260,7 +260,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
                 rebarUdaTypeCombo.Enabled = false;
             }
         }
-        private void OnLevelThreeChanged(object sender, EventArgs e)
+        private void OnWeldPropertyChanged(object sender, EventArgs e)
         {
             if (weldPropertyCombo.SelectedIndex == 1)
             {
@@ -273,7 +273,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
                 weldUdaTypeCombo.Enabled = false;
             }
         }
-        private void OnGroupModeChanged(object sender, EventArgs e)
+        private void OnPositionTypeChanged(object sender, EventArgs e)
         {
             bool value = (positionTypeCombo.SelectedIndex != 0);
             cutAtStartTextBox.Enabled = value;
@@ -282,7 +282,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
             cutAtEndTextBox.Enabled = value;
             positionUdaTextBox.Enabled = value;
         }
-        private void OnSeparatorChanged(object sender, EventArgs e)
+        private void OnRebarPrefixActionChanged(object sender, EventArgs e)
         {
             bool value = (rebarPrefixActionCombo.SelectedIndex != 0 && rebarPrefixActionCombo.SelectedIndex != 1);
             oldRebarPrefixCombo.Enabled = value;
@@ -299,9 +299,9 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
                 rebarPrefixTextBox.Enabled = false;
             }
         }
-        private void OnTabsVisibilityChanged(object sender, EventArgs e)
+        private void OnMainFormLoad(object sender, EventArgs e)
         {
-            if (IsLoaded)
+            if (isFirstLoad)
             {                                
                 for
                 (var num = mainTabControl.TabPages.Count - 2; num >= 0; num--)
@@ -309,11 +309,11 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
                     mainTabControl.SelectedIndex = num;
                 }
 
-                IsLoaded = false;
+                isFirstLoad = false;
             }
         }    
 
-        private void OnOptionalModeChanged(object sender, EventArgs e)
+        private void OnRedistributeChanged(object sender, EventArgs e)
         {
             bool value = (redistributeCombo.SelectedIndex != 0);
             sortUdaTextBox.Enabled = value;

@@ -16,7 +16,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
         {
             numberRecords = new List<NumberRecord>();
             Type[] weldTypes = new Type[] { typeof(Weld), typeof(PolygonWeld) };
-            ModelObjectEnumerator welds = model2.GetModelObjectSelector().GetAllObjectsWithType(weldTypes);
+            ModelObjectEnumerator welds = runModel.GetModelObjectSelector().GetAllObjectsWithType(weldTypes);
 
             while (welds.MoveNext())
             {
@@ -49,7 +49,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
                     Int32.TryParse(numberText, System.Globalization.NumberStyles.Integer, null, out number);
 
                     NumberRecord record = new NumberRecord();
-                    record.Weld2 = weld;
+                    record.Weld = weld;
                     record.Id = weld.Identifier.ID;
                     record.Number = number < 0 ? 0 : number;
                     record.MainNumber = mainNumber;
@@ -72,7 +72,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
                     return;
                 }
 
-                Part part = partEntries[i].Part2;
+                Part part = partEntries[i].Part;
 
                 numbered.Number = 0;
 
@@ -105,7 +105,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
                 int lastNumber = 0;
 
-                if (numberingMode2 == AppConstants.WeldKind.Combined)
+                if (existingWeldNumbers == AppConstants.ExistingWeldNumbers.ClearAndRenumber)
                 {
                     for (int p = 0; p < group.Parts.Count; p++)
                     {
@@ -121,20 +121,20 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
                         while (partWelds.MoveNext())
                         {
                             WeldTarget target = new WeldTarget();
-                            target.Weld2 = partWelds.Current as BaseWeld;
+                            target.Weld = partWelds.Current as BaseWeld;
 
-                            if (target.Weld2 != null)
+                            if (target.Weld != null)
                             {
                                 int recordIndex = numberRecords.FindIndex(target.MatchesEntry);
 
                                 if (recordIndex != -1)
                                 {
-                                    if ((counterScope == AppConstants.ObjectKind.Main && numberRecords[recordIndex].MainNumber == group.Number) ||
-                                        (counterScope == AppConstants.ObjectKind.Secondary && numberRecords[recordIndex].SecondaryNumber == group.Number))
+                                    if ((weldGroupBy == AppConstants.ObjectKind.Main && numberRecords[recordIndex].MainNumber == group.Number) ||
+                                        (weldGroupBy == AppConstants.ObjectKind.Secondary && numberRecords[recordIndex].SecondaryNumber == group.Number))
                                     {
-                                        target.Weld2.SetUserProperty(StringResources.GetString(9909), "");
-                                        target.Weld2.ReferenceText = "";
-                                        target.Weld2.Modify();
+                                        target.Weld.SetUserProperty(StringResources.GetString(9909), "");
+                                        target.Weld.ReferenceText = "";
+                                        target.Weld.Modify();
                                         numberRecords[recordIndex].Number = 0;
                                     }
                                 }
@@ -157,16 +157,16 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
                     while (partWelds.MoveNext())
                     {
                         WeldTarget update = new WeldTarget();
-                        update.Weld2 = partWelds.Current as BaseWeld;
+                        update.Weld = partWelds.Current as BaseWeld;
 
-                        if (update.Weld2 != null && IsNumberedPart(update.Weld2.Identifier.ID, group.Number))
+                        if (update.Weld != null && WeldNeedsNumber(update.Weld.Identifier.ID, group.Number))
                         {
                             int recordIndex = numberRecords.FindIndex(update.MatchesEntry);
 
-                            if (recordIndex != -1 && numberRecords[recordIndex].Number >= 1 && IsNumberAvailable(numberRecords[recordIndex].Number, update.Weld2.Identifier.ID, group.Number))
+                            if (recordIndex != -1 && numberRecords[recordIndex].Number >= 1 && IsNumberAvailable(numberRecords[recordIndex].Number, update.Weld.Identifier.ID, group.Number))
                             {
-                                update.Weld2.ReferenceText = numberRecords[recordIndex].Number.ToString();
-                                update.Weld2.Modify();
+                                update.Weld.ReferenceText = numberRecords[recordIndex].Number.ToString();
+                                update.Weld.Modify();
                                 numberRecords[recordIndex].NeedsUpdate = false;
                             }
                             else
@@ -174,9 +174,9 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
                                 int freeNumber = FindFreeNumber(group.Number, lastNumber + 1);
                                 lastNumber = freeNumber;
 
-                                update.Weld2.SetUserProperty(StringResources.GetString(9909), freeNumber.ToString());
-                                update.Weld2.ReferenceText = freeNumber.ToString();
-                                update.Weld2.Modify();
+                                update.Weld.SetUserProperty(StringResources.GetString(9909), freeNumber.ToString());
+                                update.Weld.ReferenceText = freeNumber.ToString();
+                                update.Weld.Modify();
 
                                 if (recordIndex != -1)
                                 {
@@ -201,9 +201,9 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
                 if (partEntries[i].NeedsModify)
                 {
-                    if (!partEntries[i].Part2.Modify())
+                    if (!partEntries[i].Part.Modify())
                     {
-                        String message = String.Format(StringResources.GetString(9889), csLocalization.GetText(AppConstants.InfoTitle), partEntries[i].Part2.Identifier.ID);
+                        String message = String.Format(StringResources.GetString(9889), csLocalization.GetText(AppConstants.InfoTitle), partEntries[i].Part.Identifier.ID);
                         Invoke(showExceptionDialog, message, ExceptionDialogBox.ExceptionDialogBoxButtons.CancelAndContinue);
                     }
                 }
@@ -214,7 +214,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
         private void ApplyPartNumbering(int index)
         {
-            Part part = partEntries[index].Part2;
+            Part part = partEntries[index].Part;
             Part target = part;
 
             NumberingSetting setting;
@@ -268,7 +268,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
                 setting = assemblyPrefixSetting;
                 udaName = setting.Value;
                 udaType = setting.UdaKind;
-                property = AppConstants.PartNumberingPropertyToSet.AssemlbyPrefix;
+                property = AppConstants.PartNumberingPropertyToSet.AssemblyPrefix;
                 offset = 0.0;
                 ApplyNumberingProperty(target, udaName, udaType, property, offset);
             }
@@ -283,32 +283,32 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
                 ApplyNumberingProperty(target, udaName, udaType, property, offset);
             }
 
-            if (nameSetting.Enabled)
+            if (firstPropertySetting.Enabled)
             {
-                setting = nameSetting;
+                setting = firstPropertySetting;
                 udaName = setting.Value;
                 udaType = setting.UdaKind;
-                property = nameSetting.PropertyToSet;
+                property = firstPropertySetting.PropertyToSet;
                 offset = 0.0;
                 ApplyNumberingProperty(target, udaName, udaType, property, offset);
             }
 
-            if (profileSetting.Enabled)
+            if (secondPropertySetting.Enabled)
             {
-                setting = profileSetting;
+                setting = secondPropertySetting;
                 udaName = setting.Value;
                 udaType = setting.UdaKind;
-                property = profileSetting.PropertyToSet;
+                property = secondPropertySetting.PropertyToSet;
                 offset = 0.0;
                 ApplyNumberingProperty(target, udaName, udaType, property, offset);
             }
 
-            if (materialSetting.Enabled)
+            if (thirdPropertySetting.Enabled)
             {
-                setting = materialSetting;
+                setting = thirdPropertySetting;
                 udaName = setting.Value;
                 udaType = setting.UdaKind;
-                property = materialSetting.PropertyToSet;
+                property = thirdPropertySetting.PropertyToSet;
                 offset = 0.0;
                 ApplyNumberingProperty(target, udaName, udaType, property, offset);
             }
@@ -319,7 +319,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
                 udaName = setting.Value;
                 udaType = setting.UdaKind;
                 property = AppConstants.PartNumberingPropertyToSet.Other;
-                offset = numberingSpacing;
+                offset = otherUdaOffset;
 
                 ApplyNumberingProperty(target, udaName, udaType, property, offset);
             }
@@ -344,7 +344,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
                 case AppConstants.PartNumberingPropertyToSet.AssemblyActualPosition:
                     part.GetReportProperty(StringResources.GetString(10076), ref value);
                     break;
-                case AppConstants.PartNumberingPropertyToSet.AssemlbyPrefix:
+                case AppConstants.PartNumberingPropertyToSet.AssemblyPrefix:
                     value = part.AssemblyNumber.Prefix;
                     break;
                 case AppConstants.PartNumberingPropertyToSet.AssemblyStartNumber:
@@ -518,7 +518,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
                 if (part != null)
                 {
-                    PartEntry entry = new PartEntry { Id = part.Identifier.ID, Part2 = part, NeedsModify = false };
+                    PartEntry entry = new PartEntry { Id = part.Identifier.ID, Part = part, NeedsModify = false };
 
                     partEntries.Add(entry);
                 }
@@ -532,7 +532,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
         private List<Part> GetAllParts()
         {
             Type[] types = { typeof(Part) };
-            ModelObjectEnumerator objects = model2.GetModelObjectSelector().GetAllObjectsWithType(types);
+            ModelObjectEnumerator objects = runModel.GetModelObjectSelector().GetAllObjectsWithType(types);
             List<Part> parts = new List<Part>(100);
 
             while (objects.MoveNext())
@@ -551,7 +551,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
             List<Part> parts = GetAllParts();
             for (int i = 0; i < parts.Count; i++)
             {
-                PartEntry entry = new PartEntry { Id = parts[i].Identifier.ID, Part2 = parts[i], NeedsModify = false };
+                PartEntry entry = new PartEntry { Id = parts[i].Identifier.ID, Part = parts[i], NeedsModify = false };
 
                 partEntries.Add(entry);
             }
@@ -584,7 +584,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
             if (mainPart == null) return entry;
             entry = new AssemblyEntry();
-            entry.Assembly2 = assembly;
+            entry.Assembly = assembly;
             entry.MainPart = mainPart;
             entry.Secondaries = new List<Part>();
             ArrayList secondaries = assembly.GetSecondaries();
@@ -606,13 +606,13 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
             while (partWelds.MoveNext())
             {
                 WeldCollector collector = new WeldCollector();
-                collector.Weld2 = partWelds.Current as Weld;
+                collector.Weld = partWelds.Current as Weld;
 
-                if (collector.Weld2 != null)
+                if (collector.Weld != null)
                 {
                     if (!welds.Exists(collector.MatchesWeld))
                     {
-                        welds.Add(collector.Weld2);
+                        welds.Add(collector.Weld);
                     }
                 }
                 else
@@ -631,7 +631,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
         {
             for (int i = 0; i < assemblyEntries.Count; i++)
             {
-                if (assemblyEntries[i].Assembly2.Identifier.ID == id) return true;
+                if (assemblyEntries[i].Assembly.Identifier.ID == id) return true;
             }
 
             return false;
@@ -641,7 +641,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
         {
             for (int i = 0; i < partEntries.Count; i++)
             {
-                Assembly assembly = partEntries[i].Part2.GetAssembly();
+                Assembly assembly = partEntries[i].Part.GetAssembly();
                 if (assembly == null) continue;
                 if (ContainsAssemblyId(assembly.Identifier.ID)) continue;
                 AssemblyEntry entry = CreateAssemblyEntry(assembly);
@@ -655,7 +655,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
             bool result = true;
             String value = "";
 
-            switch (objectPropertyToSet)
+            switch (mainPartProperty)
             {
                 case AppConstants.ObjectPropertyToSet.Name:
                     value = part.Name;
@@ -670,7 +670,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
                     value = part.Profile.ProfileString;
                     break;
                 case AppConstants.ObjectPropertyToSet.Uda:
-                    result = TryGetUdaValue(part, objectUdaType, objectPropertyName, out value);
+                    result = TryGetUdaValue(part, mainPartUdaType, mainPartUdaName, out value);
                     break;
                 case AppConstants.ObjectPropertyToSet.Phase:
 
@@ -684,7 +684,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
                     break;
             }
 
-            newValue = value;
+            mainPartValue = value;
 
             return result;
         }
@@ -731,7 +731,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
         private void CollectPartAndSubParts(Part part)
         {
             CollectReinforcements(part);
-            previousIds.Add(part.Identifier.ID);
+            visitedPartIds.Add(part.Identifier.ID);
             Assembly assembly = part.GetAssembly();
             ArrayList children = assembly.GetSecondaries();
 
@@ -759,10 +759,10 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
                 ModelObject current = partReinforcements.Current;
 
                 if (current == null) continue;
-                if (pendingIds.Contains(((Reinforcement)partReinforcements.Current).Identifier.ID)) continue;
+                if (collectedRebarIds.Contains(((Reinforcement)partReinforcements.Current).Identifier.ID)) continue;
 
                 reinforcements.Add(partReinforcements.Current as Reinforcement);
-                pendingIds.Add(((Reinforcement)partReinforcements.Current).Identifier.ID);
+                collectedRebarIds.Add(((Reinforcement)partReinforcements.Current).Identifier.ID);
             }
         }
 
@@ -787,7 +787,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
                     if (part != null) child = part;
                 }
 
-                if (previousIds.Contains(child.Identifier.ID)) continue;
+                if (visitedPartIds.Contains(child.Identifier.ID)) continue;
                 CollectPartAndSubParts(child);
             }
         }

@@ -58,27 +58,27 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
         }
 
         //-------------------------------------
-        // ApplyPartProperty(Part part)
+        // ApplySecondaryProperty(Part part)
         //-------------------------------------
-        private void ApplyPartProperty(Part part)
+        private void ApplySecondaryProperty(Part part)
         {
             bool bModificationResult = true;
-            switch (assemblyPropertyToSet)
+            switch (secondaryProperty)
             {
                 case AppConstants.ObjectPropertyToSet.Uda:
-                    bModificationResult = SetUdaValue(part, assemblyPropertyName, assemblyUdaType,
-                        newValue);
+                    bModificationResult = SetUdaValue(part, secondaryUdaName, secondaryUdaType,
+                        mainPartValue);
                     break;
                 case AppConstants.ObjectPropertyToSet.Name:
-                    part.Name = newValue;
+                    part.Name = mainPartValue;
                     bModificationResult = part.Modify();
                     break;
                 case AppConstants.ObjectPropertyToSet.Class:
-                    part.Class = newValue;
+                    part.Class = mainPartValue;
                     bModificationResult = part.Modify();
                     break;
                 case AppConstants.ObjectPropertyToSet.Material:
-                    part.Material.MaterialString = newValue;
+                    part.Material.MaterialString = mainPartValue;
                     bModificationResult = part.Modify();
                     break;
             }
@@ -96,11 +96,11 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
         //-------------------------------------
         private void ApplyReinforcementProperty(Part part)
         {
-            if (phasePropertyToSet == AppConstants.ObjectPropertyToSet.NoAction ||
-                (phasePropertyToSet == AppConstants.ObjectPropertyToSet.Uda && phasePropertyName == string.Empty))
+            if (rebarProperty == AppConstants.ObjectPropertyToSet.NoAction ||
+                (rebarProperty == AppConstants.ObjectPropertyToSet.Uda && rebarUdaName == string.Empty))
                 return;
 
-            switch (phasePropertyToSet)
+            switch (rebarProperty)
             {
                 case AppConstants.ObjectPropertyToSet.Uda:
                     // Get Rebars, set the Uda
@@ -111,8 +111,8 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
                             return;
                         Reinforcement reinf = modelObjectEnumerator.Current as Reinforcement;
                         if (reinf == null) continue;
-                        bool bModificationResult = SetUdaValue(reinf, phasePropertyName, phaseUdaType,
-                            newValue);
+                        bool bModificationResult = SetUdaValue(reinf, rebarUdaName, rebarUdaType,
+                            mainPartValue);
                         if (!bModificationResult)
                         {
                             var message = string.Format(StringResources.GetString(10006),
@@ -129,7 +129,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
                             return;
                         Reinforcement reinf = modelObjectEnumerator.Current as Reinforcement;
                         if (reinf == null) continue;
-                        reinf.Name = newValue;
+                        reinf.Name = mainPartValue;
                         var bModificationResult = reinf.Modify();
                         if (!bModificationResult)
                         {
@@ -148,7 +148,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
                         Reinforcement reinf = modelObjectEnumerator.Current as Reinforcement;
                         if (reinf == null) continue;
                         int i;
-                        bool bModificationResult = int.TryParse(newValue, NumberStyles.Integer, CultureInfo.InvariantCulture, out i);
+                        bool bModificationResult = int.TryParse(mainPartValue, NumberStyles.Integer, CultureInfo.InvariantCulture, out i);
                         if (bModificationResult)
                         {
                             reinf.Class = i;
@@ -171,8 +171,8 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
         //-------------------------------------
         private void ApplyWeldProperty(AssemblyEntry assemblyEntry)
         {
-            if (weldPropertyTarget == AppConstants.WeldPropertyToSet.NoAction ||
-                (weldPropertyTarget == AppConstants.WeldPropertyToSet.Uda && weldPropertyName == string.Empty))
+            if (weldProperty == AppConstants.WeldPropertyToSet.NoAction ||
+                (weldProperty == AppConstants.WeldPropertyToSet.Uda && weldUdaName == string.Empty))
                 return;
 
             List<BaseWeld> welds = new List<BaseWeld>();
@@ -187,19 +187,19 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
             {
                 if (IsCancelRequested())
                     return;
-                switch (weldPropertyTarget)
+                switch (weldProperty)
                 {
                     case AppConstants.WeldPropertyToSet.Uda:
-                        bModificationResult = SetUdaValue(weld, weldPropertyName, weldUdaType,
-                            newValue);
+                        bModificationResult = SetUdaValue(weld, weldUdaName, weldUdaType,
+                            mainPartValue);
                         break;
                     case AppConstants.WeldPropertyToSet.Prefix:
-                        weld.PrefixAboveLine = newValue;
-                        weld.PrefixBelowLine = newValue;
+                        weld.PrefixAboveLine = mainPartValue;
+                        weld.PrefixBelowLine = mainPartValue;
                         bModificationResult = weld.Modify();
                         break;
                     case AppConstants.WeldPropertyToSet.ReferenceText:
-                        weld.ReferenceText = newValue;
+                        weld.ReferenceText = mainPartValue;
                         bModificationResult = weld.Modify();
                         break;
                 }
@@ -215,16 +215,16 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
         }
 
         //-------------------------------------
-        // NumberAssembly(int i)
+        // CopyMainPartProperty(int i)
         //-------------------------------------
-        private void NumberAssembly(int i)
+        private void CopyMainPartProperty(int i)
         {
             AssemblyEntry entry = assemblyEntries[i];
             bool bHasValue = ResolvePropertyValue(entry.MainPart);
             if (!bHasValue)
             {
                 var message = string.Format(StringResources.GetString(9889),
-                    csLocalization.GetText(AppConstants.FooterText), entry.MainPart.Identifier.ID);
+                    csLocalization.GetText(AppConstants.MainPartValueTitle), entry.MainPart.Identifier.ID);
                 Invoke(showExceptionDialog, message,
                         ExceptionDialogBox.ExceptionDialogBoxButtons.OnlyCancel);
                 return;
@@ -235,7 +235,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
                 // if cancel requested, cancel now
                 if (IsCancelRequested())
                     return;
-                ApplyPartProperty(entry.Secondaries[j]);
+                ApplySecondaryProperty(entry.Secondaries[j]);
                 ApplyReinforcementProperty(entry.Secondaries[j]);
                 UpdateProgress();
             }
@@ -249,7 +249,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
         //-------------------------------------
         private void ApplyPositionSubstring(int i)
         {
-            Part part = partEntries[i].Part2;
+            Part part = partEntries[i].Part;
             string mainResult = "";
             string output = "";
 
@@ -264,10 +264,10 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
             }
 
             var resultLength = mainResult.Length;
-            var beginPosition = partStartNumber;
-            var offsetEnd = assemblyIncrement;
-            var startDigit = assemblyStartNumber;
-            var endDigit = partIncrement;
+            var beginPosition = cutAtStart;
+            var offsetEnd = cutAtEnd;
+            var startDigit = removeFrom;
+            var endDigit = removeTo;
 
             if (beginPosition >= resultLength || beginPosition < 0)
                 beginPosition = 0;
@@ -329,15 +329,15 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
             if (rebarAction != AppConstants.RebarAction.CleanUp && rebarAction != AppConstants.RebarAction.NoAction)
             {
-                if (rebarNumberingSpec != StringResources.GetString(9657))
+                if (rebarSeparatorBefore != StringResources.GetString(9657))
                 {
-                    var pos = rebarNumberingSpec.Length - 1;
-                    prefixString = rebarNumberingSpec.Substring(pos, 1);
+                    var pos = rebarSeparatorBefore.Length - 1;
+                    prefixString = rebarSeparatorBefore.Substring(pos, 1);
                 }
-                if (rebarPrefixEnd != StringResources.GetString(9657))
+                if (rebarSeparatorAfter != StringResources.GetString(9657))
                 {
-                    var pos = rebarPrefixEnd.Length - 1;
-                    postfixString = rebarPrefixEnd.Substring(pos, 1);
+                    var pos = rebarSeparatorAfter.Length - 1;
+                    postfixString = rebarSeparatorAfter.Substring(pos, 1);
                 }
             }
 
@@ -345,7 +345,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
                 mainResult = rebarActionText;
             if (rebarAction == AppConstants.RebarAction.AddPourPhase && i >= 0)
             {
-                var part = partEntries[i].Part2;
+                var part = partEntries[i].Part;
                 part.Select();
                 int value = part.PourPhase;
                 mainResult = value.ToString();
@@ -421,12 +421,12 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
                 string revisedPrefix = prefixString + mainResult + postfixString;
                 
-                if ((rebarsAction == AppConstants.RebarsAction.Keep && rebarAction != AppConstants.RebarAction.CleanUp) || rebarAction == AppConstants.RebarAction.NoAction)
+                if ((oldRebarPrefixAction == AppConstants.RebarsAction.Keep && rebarAction != AppConstants.RebarAction.CleanUp) || rebarAction == AppConstants.RebarAction.NoAction)
                     revisedPrefix = reinforcements[j].NumberingSeries.Prefix + revisedPrefix;
 
                 reinforcements[j].NumberingSeries.Prefix = revisedPrefix;
 
-                if (applyToSelection)
+                if (writeRebarPhaseUda)
                 {
                     if (reinforcements[j] != null)
                     {
@@ -470,7 +470,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
                     updatedResults[j].Sort(CompareIntDescending);
                 for (int k = 0; k < updatedPartLists[j].Count; k++)
                 {
-                    WriteUserProperty(updatedPartLists[j][k], groupProperty, groupUdaType,
+                    WriteUserProperty(updatedPartLists[j][k], targetUdaName, targetUdaType,
                         updatedResults[j][k].ToString());
                 }
             }
@@ -499,14 +499,14 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
                 // Local UDA
                 if (TryGetUdaValue(
-                    weldGroup[i], sortUdaType, sortProperty, out udaString))
+                    weldGroup[i], valuesUdaType, valuesUdaName, out udaString))
                 {
                     results = Convert.ToInt32(udaString.Split(',', '.')[0], CultureInfo.InvariantCulture);
                     b_modification_result2 = true;
                 }
                 else // UDA (double, int or string)
                 {
-                    b_modification_result2 = TryGetNumericProperty(weldGroup[i], sortProperty, out results);
+                    b_modification_result2 = TryGetNumericProperty(weldGroup[i], valuesUdaName, out results);
                 }
 
                 if (b_modification_result2)
@@ -579,9 +579,9 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
         {
             int result = 0;
             int numX = 0;
-            ((ModelObject)x).GetReportProperty(reorderProperty, ref numX);
+            ((ModelObject)x).GetReportProperty(sortUdaName, ref numX);
             int numY = 0;
-            ((ModelObject)y).GetReportProperty(reorderProperty, ref numY);
+            ((ModelObject)y).GetReportProperty(sortUdaName, ref numY);
             if (numX < numY)
             {
                 result = -1;
@@ -647,38 +647,38 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
             Thread.Sleep(numb_waitms);
 
             // reset all variables to default
-            model2 = new Model();
+            runModel = new Model();
             partEntries = new List<PartEntry>();
             reinforcements = new List<Reinforcement>();
-            initialAssemblyCount = 0;
-            initialPartCount = 0;
-            maxNumber = 0;
-            processedRebarCount = 0;
+            progressDone = 0;
+            progressTotal = 0;
+            progressPercent = 0;
+            reportedPercent = 0;
 
-            if (numberingMode == AppConstants.NumberingMode.NumberAllParts)
+            if (numberingMode == AppConstants.NumberingMode.SelectedParts)
             {
                 CollectSelectedParts();
                 if (partEntries.Count == 0 && !m_UserClickedCancelButton)
                     Invoke(showMessageBox,
-                        csLocalization.GetText(AppConstants.TitleText));
+                        csLocalization.GetText(AppConstants.NoPartsSelectedText));
             }
-            else if (numberingMode == AppConstants.NumberingMode.NumberPartsWithSameName)
+            else if (numberingMode == AppConstants.NumberingMode.AllParts)
             {
                 AddAllParts();
             }
-            else if (numberingMode == AppConstants.NumberingMode.NumberPartsWithSameNameAndProfile)
+            else if (numberingMode == AppConstants.NumberingMode.SelectedRebars)
             {
                 CollectSelectedReinforcements();
                 if (reinforcements.Count == 0 && !m_UserClickedCancelButton)
                     Invoke(showMessageBox,
-                        csLocalization.GetText(AppConstants.HeaderText));
+                        csLocalization.GetText(AppConstants.NoRebarsSelectedText));
             }
 
             // stop if there aren't any parts or rebars
             if (partEntries.Count < 1 && reinforcements.Count < 1)
                 return;
 
-            if (HasObjectProperties() || applyAssemblyNumbering || HasWorkflowReorder())
+            if (HasObjectProperties() || copyMainPartPhase || HasWorkflowReorder())
             {
                 assemblyEntries = new List<AssemblyEntry>();
                 CollectAssemblies();
@@ -687,10 +687,10 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
             CountProgressSteps();
 
             int i;
-            if (isRunning)
+            if (numberParts)
             {
                 idNumberPairs = new List<IdNumberPair>();
-                numberCounter = NumberAllParts();
+                numberCounter = CollectStoredNumbers();
                 for (i = 0; i < partEntries.Count; i++)
                 {
                     if (IsCancelRequested())
@@ -742,7 +742,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
                 ModifyParts();
             }
 
-            if (applyPartNumbering)
+            if (writePhaseUda)
             {
                 for (i = 0; i < partEntries.Count; i++)
                 {
@@ -753,7 +753,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
                 }
             }
 
-            if (applyAssemblyNumbering)
+            if (copyMainPartPhase)
             {
                 for (i = 0; i < assemblyEntries.Count; i++)
                 {
@@ -775,7 +775,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
                 }
             }
 
-            if (IsObjectOptionEnabled())
+            if (HasWeldNumbering())
             {
                 NumberWelds();
             }
@@ -786,7 +786,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
                 {
                     if (IsCancelRequested())
                         return;
-                    NumberAssembly(i);
+                    CopyMainPartProperty(i);
                 }
             }
 
@@ -803,9 +803,9 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
             if (HasRebarAction())
             {
-                pendingIds = new List<int>();
-                previousIds = new List<int>();
-                if (numberingMode != AppConstants.NumberingMode.NumberPartsWithSameNameAndProfile)
+                collectedRebarIds = new List<int>();
+                visitedPartIds = new List<int>();
+                if (numberingMode != AppConstants.NumberingMode.SelectedRebars)
                 {
                     // For all selected parts
                     for (i = 0; i < partEntries.Count; i++)
@@ -814,7 +814,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
                         reinforcements = new List<Reinforcement>();
                         if (IsCancelRequested())
                             return;
-                        CollectPartAndSubParts(partEntries[i].Part2);
+                        CollectPartAndSubParts(partEntries[i].Part);
                         if (reinforcements != null && reinforcements.Count > 0)
                         {
                             NumberRebars(i);
@@ -846,7 +846,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
             if (IsCancelRequested())
                 return;
-            model2.CommitChanges();
+            runModel.CommitChanges();
             Thread.Sleep(250);
         }
     }

@@ -48,7 +48,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 																					 '0', '1', '2', '3', '4', '5', '6', '7', '8', '9'};
 
-		private bool IsLoaded = true;
+		private bool isFirstLoad = true;
 
 
 
@@ -262,7 +262,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 
 
-				this.IsLoaded = true;
+				this.isFirstLoad = true;
 
 
 
@@ -340,23 +340,23 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 			{
 
-				this.numberingMode = AppConstants.NumberingMode.NumberAllParts;
+				this.numberingMode = AppConstants.NumberingMode.SelectedParts;
 
 			} else if ( this.objectsCombo.SelectedIndex == 1 )
 
 			{
 
-				this.numberingMode = AppConstants.NumberingMode.NumberPartsWithSameName;
+				this.numberingMode = AppConstants.NumberingMode.AllParts;
 
 			} else
 
 			{
 
-				this.numberingMode = AppConstants.NumberingMode.NumberPartsWithSameNameAndProfile;
+				this.numberingMode = AppConstants.NumberingMode.SelectedRebars;
 
 			}
 
-			this.isRunning = this.runningNumberCombo.SelectedIndex == 1;
+			this.numberParts = this.runningNumberCombo.SelectedIndex == 1;
 
 
 
@@ -506,39 +506,39 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 
 
-			this.applyPartNumbering = (this.phaseUdaCombo.SelectedIndex == 1 ? true : false);
+			this.writePhaseUda = (this.phaseUdaCombo.SelectedIndex == 1 ? true : false);
 
 
 
-			this.applyAssemblyNumbering = (this.mainPartPhaseCombo.SelectedIndex == 1 ? true : false);
+			this.copyMainPartPhase = (this.mainPartPhaseCombo.SelectedIndex == 1 ? true : false);
 
 		}  // End of ReadNumberingSettings()
 
 
 
-		private void ReadObjectOptions()
+		private void ReadWeldSettings()
 
 		{
 
-			this.keepExisting = (this.numberWeldsCombo.SelectedIndex == 1 ? true : false);
+			this.numberWelds = (this.numberWeldsCombo.SelectedIndex == 1 ? true : false);
 
-		}  // End of ReadObjectOptions()
+		}  // End of ReadWeldSettings()
 
 
 
-		private void ReadObjectNameSettings()
+		private void ReadPrefixSettings()
 
 		{
 
-			this.phaseFormat = AppConstants.ShortChoices[this.phaseBracketsCombo.SelectedIndex];
+			this.phaseFormat = AppConstants.PhaseFormats[this.phaseBracketsCombo.SelectedIndex];
 
-			this.phaseOptions = AppConstants.ExtendedChoices[this.phaseSeparatorCombo.SelectedIndex];
+			this.phaseSeparator = AppConstants.Separators[this.phaseSeparatorCombo.SelectedIndex];
 
-			this.counterScope = (this.weldGroupByCombo.SelectedIndex == 0 ? AppConstants.ObjectKind.Main : AppConstants.ObjectKind.Secondary);
+			this.weldGroupBy = (this.weldGroupByCombo.SelectedIndex == 0 ? AppConstants.ObjectKind.Main : AppConstants.ObjectKind.Secondary);
 
-			this.numberingMode2 = (this.existingWeldNumbersCombo.SelectedIndex == 0 ? AppConstants.WeldKind.Separate : AppConstants.WeldKind.Combined);
+			this.existingWeldNumbers = (this.existingWeldNumbersCombo.SelectedIndex == 0 ? AppConstants.ExistingWeldNumbers.KeepExisting : AppConstants.ExistingWeldNumbers.ClearAndRenumber);
 
-		}  // End of ReadObjectNameSettings()
+		}  // End of ReadPrefixSettings()
 
 
 
@@ -626,19 +626,19 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 
 
-			this.nameSetting.Enabled = (this.firstPropertyUdaCombo.SelectedIndex == 0) ? true : false;
+			this.firstPropertySetting.Enabled = (this.firstPropertyUdaCombo.SelectedIndex == 0) ? true : false;
 
-			this.nameSetting.Value = this.firstPropertyUdaTextBox.Text.Trim();
+			this.firstPropertySetting.Value = this.firstPropertyUdaTextBox.Text.Trim();
 
-			this.nameSetting.UdaKind = AppConstants.UdaType.String;
+			this.firstPropertySetting.UdaKind = AppConstants.UdaType.String;
 
-			this.nameSetting.PropertyToSet = AppConstants.PartNumberingPropertyToSet.Profile;
+			this.firstPropertySetting.PropertyToSet = AppConstants.PartNumberingPropertyToSet.Profile;
 
 			if(Enum.IsDefined(typeof(AppConstants.UdaType), this.firstPropertyUdaTypeCombo.SelectedIndex))
 
 			{
 
-				this.nameSetting.UdaKind = (AppConstants.UdaType)this.firstPropertyUdaTypeCombo.SelectedIndex;
+				this.firstPropertySetting.UdaKind = (AppConstants.UdaType)this.firstPropertyUdaTypeCombo.SelectedIndex;
 
 			}
 
@@ -646,25 +646,25 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 			{
 
-				this.nameSetting.PropertyToSet = (AppConstants.PartNumberingPropertyToSet)(this.firstPropertyCombo.SelectedIndex+6);
+				this.firstPropertySetting.PropertyToSet = (AppConstants.PartNumberingPropertyToSet)(this.firstPropertyCombo.SelectedIndex+6);
 
 			}
 
 
 
-			this.profileSetting.Enabled = (this.secondPropertyUdaCombo.SelectedIndex == 0) ? true : false;
+			this.secondPropertySetting.Enabled = (this.secondPropertyUdaCombo.SelectedIndex == 0) ? true : false;
 
-			this.profileSetting.Value = this.secondPropertyUdaTextBox.Text.Trim();
+			this.secondPropertySetting.Value = this.secondPropertyUdaTextBox.Text.Trim();
 
-			this.profileSetting.UdaKind = AppConstants.UdaType.Float;
+			this.secondPropertySetting.UdaKind = AppConstants.UdaType.Float;
 
-			this.profileSetting.PropertyToSet = AppConstants.PartNumberingPropertyToSet.Length;
+			this.secondPropertySetting.PropertyToSet = AppConstants.PartNumberingPropertyToSet.Length;
 
 			if(Enum.IsDefined(typeof(AppConstants.UdaType), this.secondPropertyUdaTypeCombo.SelectedIndex))
 
 			{
 
-				this.profileSetting.UdaKind = (AppConstants.UdaType)this.secondPropertyUdaTypeCombo.SelectedIndex;
+				this.secondPropertySetting.UdaKind = (AppConstants.UdaType)this.secondPropertyUdaTypeCombo.SelectedIndex;
 
 			}
 
@@ -672,25 +672,25 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 			{
 
-				this.profileSetting.PropertyToSet = (AppConstants.PartNumberingPropertyToSet)(this.secondPropertyCombo.SelectedIndex+6);
+				this.secondPropertySetting.PropertyToSet = (AppConstants.PartNumberingPropertyToSet)(this.secondPropertyCombo.SelectedIndex+6);
 
 			}
 
 
 
-			this.materialSetting.Enabled = (this.thirdPropertyUdaCombo.SelectedIndex == 0) ? true : false;
+			this.thirdPropertySetting.Enabled = (this.thirdPropertyUdaCombo.SelectedIndex == 0) ? true : false;
 
-			this.materialSetting.Value = this.thirdPropertyUdaTextBox.Text.Trim();
+			this.thirdPropertySetting.Value = this.thirdPropertyUdaTextBox.Text.Trim();
 
-			this.materialSetting.UdaKind = AppConstants.UdaType.Float;
+			this.thirdPropertySetting.UdaKind = AppConstants.UdaType.Float;
 
-			this.materialSetting.PropertyToSet = AppConstants.PartNumberingPropertyToSet.Weight;
+			this.thirdPropertySetting.PropertyToSet = AppConstants.PartNumberingPropertyToSet.Weight;
 
 			if(Enum.IsDefined(typeof(AppConstants.UdaType), this.thirdPropertyUdaTypeCombo.SelectedIndex))
 
 			{
 
-				this.materialSetting.UdaKind = (AppConstants.UdaType)this.thirdPropertyUdaTypeCombo.SelectedIndex;
+				this.thirdPropertySetting.UdaKind = (AppConstants.UdaType)this.thirdPropertyUdaTypeCombo.SelectedIndex;
 
 			}
 
@@ -698,7 +698,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 			{
 
-				this.materialSetting.PropertyToSet = (AppConstants.PartNumberingPropertyToSet)(this.thirdPropertyCombo.SelectedIndex+6);
+				this.thirdPropertySetting.PropertyToSet = (AppConstants.PartNumberingPropertyToSet)(this.thirdPropertyCombo.SelectedIndex+6);
 
 			}
 
@@ -722,13 +722,13 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 
 
-			double.TryParse(this.otherUdaValueTextBox.Text.Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out this.numberingSpacing);
+			double.TryParse(this.otherUdaValueTextBox.Text.Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out this.otherUdaOffset);
 
 			if (this.otherUdaSignCombo.SelectedIndex == 2)
 
 			{
 
-				this.numberingSpacing *= -1d;
+				this.otherUdaOffset *= -1d;
 
 			}
 
@@ -740,17 +740,17 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 		{
 
-			this.objectPropertyToSet = AppConstants.ObjectPropertyToSet.NoAction;
+			this.mainPartProperty = AppConstants.ObjectPropertyToSet.NoAction;
 
-			this.objectPropertyName = this.mainPartUdaTextBox.Text.Trim();
+			this.mainPartUdaName = this.mainPartUdaTextBox.Text.Trim();
 
-			this.objectUdaType = AppConstants.UdaType.String;
+			this.mainPartUdaType = AppConstants.UdaType.String;
 
 			if(Enum.IsDefined(typeof(AppConstants.ObjectPropertyToSet), this.mainPartPropertyCombo.SelectedIndex))
 
 			{
 
-				this.objectPropertyToSet = (AppConstants.ObjectPropertyToSet)this.mainPartPropertyCombo.SelectedIndex;
+				this.mainPartProperty = (AppConstants.ObjectPropertyToSet)this.mainPartPropertyCombo.SelectedIndex;
 
 			}
 
@@ -758,23 +758,23 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 			{
 
-				this.objectUdaType = (AppConstants.UdaType)this.mainPartUdaTypeCombo.SelectedIndex;
+				this.mainPartUdaType = (AppConstants.UdaType)this.mainPartUdaTypeCombo.SelectedIndex;
 
 			}
 
 
 
-			this.assemblyPropertyToSet = AppConstants.ObjectPropertyToSet.NoAction;
+			this.secondaryProperty = AppConstants.ObjectPropertyToSet.NoAction;
 
-			this.assemblyPropertyName = this.secondaryUdaTextBox.Text.Trim();
+			this.secondaryUdaName = this.secondaryUdaTextBox.Text.Trim();
 
-			this.assemblyUdaType = AppConstants.UdaType.String;
+			this.secondaryUdaType = AppConstants.UdaType.String;
 
 			if(Enum.IsDefined(typeof(AppConstants.ObjectPropertyToSet), this.secondaryPropertyCombo.SelectedIndex))
 
 			{
 
-				this.assemblyPropertyToSet = (AppConstants.ObjectPropertyToSet)this.secondaryPropertyCombo.SelectedIndex;
+				this.secondaryProperty = (AppConstants.ObjectPropertyToSet)this.secondaryPropertyCombo.SelectedIndex;
 
 			}
 
@@ -782,23 +782,23 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 			{
 
-				this.assemblyUdaType = (AppConstants.UdaType)this.secondaryUdaTypeCombo.SelectedIndex;
+				this.secondaryUdaType = (AppConstants.UdaType)this.secondaryUdaTypeCombo.SelectedIndex;
 
 			}
 
 
 
-			this.phasePropertyToSet = AppConstants.ObjectPropertyToSet.NoAction;
+			this.rebarProperty = AppConstants.ObjectPropertyToSet.NoAction;
 
-			this.phasePropertyName = this.rebarUdaTextBox.Text.Trim();
+			this.rebarUdaName = this.rebarUdaTextBox.Text.Trim();
 
-			this.phaseUdaType = AppConstants.UdaType.String;
+			this.rebarUdaType = AppConstants.UdaType.String;
 
 			if(Enum.IsDefined(typeof(AppConstants.ObjectPropertyToSet), this.rebarPropertyCombo.SelectedIndex))
 
 			{
 
-				this.phasePropertyToSet = (AppConstants.ObjectPropertyToSet)this.rebarPropertyCombo.SelectedIndex;
+				this.rebarProperty = (AppConstants.ObjectPropertyToSet)this.rebarPropertyCombo.SelectedIndex;
 
 			}
 
@@ -806,15 +806,15 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 			{
 
-				this.phaseUdaType = (AppConstants.UdaType)this.rebarUdaTypeCombo.SelectedIndex;
+				this.rebarUdaType = (AppConstants.UdaType)this.rebarUdaTypeCombo.SelectedIndex;
 
 			}
 
 
 
-			this.weldPropertyTarget = AppConstants.WeldPropertyToSet.NoAction;
+			this.weldProperty = AppConstants.WeldPropertyToSet.NoAction;
 
-			this.weldPropertyName = this.weldUdaTextBox.Text.Trim();
+			this.weldUdaName = this.weldUdaTextBox.Text.Trim();
 
 			this.weldUdaType = AppConstants.UdaType.String;
 
@@ -822,7 +822,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 			{
 
-				this.weldPropertyTarget = (AppConstants.WeldPropertyToSet)this.weldPropertyCombo.SelectedIndex;
+				this.weldProperty = (AppConstants.WeldPropertyToSet)this.weldPropertyCombo.SelectedIndex;
 
 			}
 
@@ -854,41 +854,41 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 
 
-			if ( !int.TryParse( this.cutAtStartTextBox.Text, NumberStyles.Integer, null, out this.partStartNumber ) )
+			if ( !int.TryParse( this.cutAtStartTextBox.Text, NumberStyles.Integer, null, out this.cutAtStart ) )
 
 			{
 
-				this.partStartNumber = -1;
+				this.cutAtStart = -1;
 
 				this.cutAtStartTextBox.Text = "";
 
 			}
 
-			if ( !int.TryParse( this.removeFromTextBox.Text, NumberStyles.Integer, null, out this.assemblyStartNumber ) )
+			if ( !int.TryParse( this.removeFromTextBox.Text, NumberStyles.Integer, null, out this.removeFrom ) )
 
 			{
 
-				this.assemblyStartNumber = -1;
+				this.removeFrom = -1;
 
 				this.removeFromTextBox.Text = "";
 
 			}
 
-			if ( !int.TryParse( this.removeToTextBox.Text, NumberStyles.Integer, null, out this.partIncrement ) )
+			if ( !int.TryParse( this.removeToTextBox.Text, NumberStyles.Integer, null, out this.removeTo ) )
 
 			{
 
-				this.partIncrement = -1;
+				this.removeTo = -1;
 
 				this.removeToTextBox.Text = "";
 
 			}
 
-			if ( !int.TryParse( this.cutAtEndTextBox.Text, NumberStyles.Integer, null, out this.assemblyIncrement ) )
+			if ( !int.TryParse( this.cutAtEndTextBox.Text, NumberStyles.Integer, null, out this.cutAtEnd ) )
 
 			{
 
-				this.assemblyIncrement = -1;
+				this.cutAtEnd = -1;
 
 				this.cutAtEndTextBox.Text = "";
 
@@ -916,21 +916,21 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 			this.rebarActionText = this.rebarPrefixTextBox.Text;
 
-			this.rebarsAction = AppConstants.RebarsAction.Keep;
+			this.oldRebarPrefixAction = AppConstants.RebarsAction.Keep;
 
 			if(Enum.IsDefined(typeof(AppConstants.RebarsAction), this.oldRebarPrefixCombo.SelectedIndex))
 
 			{
 
-				this.rebarsAction = (AppConstants.RebarsAction)this.oldRebarPrefixCombo.SelectedIndex;
+				this.oldRebarPrefixAction = (AppConstants.RebarsAction)this.oldRebarPrefixCombo.SelectedIndex;
 
 			}
 
-			this.rebarNumberingSpec = AppConstants.ExtendedChoices[this.rebarSeparatorBeforeCombo.SelectedIndex];
+			this.rebarSeparatorBefore = AppConstants.Separators[this.rebarSeparatorBeforeCombo.SelectedIndex];
 
-			this.rebarPrefixEnd = AppConstants.ExtendedChoices[this.rebarSeparatorAfterCombo.SelectedIndex];
+			this.rebarSeparatorAfter = AppConstants.Separators[this.rebarSeparatorAfterCombo.SelectedIndex];
 
-			this.applyToSelection = (this.rebarPhaseUdaCombo.SelectedIndex == 1 ? true : false);
+			this.writeRebarPhaseUda = (this.rebarPhaseUdaCombo.SelectedIndex == 1 ? true : false);
 
 		}  // End of ReadRebarSettings()
 
@@ -952,43 +952,43 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 
 
-			this.reorderProperty = this.sortUdaTextBox.Text.Trim();
+			this.sortUdaName = this.sortUdaTextBox.Text.Trim();
 
-			this.reorderUdaType = AppConstants.UdaType.Integer;
+			this.sortUdaType = AppConstants.UdaType.Integer;
 
 			if(Enum.IsDefined(typeof(AppConstants.UdaType), this.sortUdaTypeCombo.SelectedIndex))
 
 			{
 
-				this.reorderUdaType = (AppConstants.UdaType)this.sortUdaTypeCombo.SelectedIndex;
+				this.sortUdaType = (AppConstants.UdaType)this.sortUdaTypeCombo.SelectedIndex;
 
 			}
 
 
 
-			this.sortProperty = this.valuesUdaTextBox.Text.Trim();
+			this.valuesUdaName = this.valuesUdaTextBox.Text.Trim();
 
-			this.sortUdaType = AppConstants.UdaType.Integer;
+			this.valuesUdaType = AppConstants.UdaType.Integer;
 
 			if(Enum.IsDefined(typeof(AppConstants.UdaType), this.valuesUdaTypeCombo.SelectedIndex))
 
 			{
 
-				this.sortUdaType = (AppConstants.UdaType)this.valuesUdaTypeCombo.SelectedIndex;
+				this.valuesUdaType = (AppConstants.UdaType)this.valuesUdaTypeCombo.SelectedIndex;
 
 			}
 
 
 
-			this.groupProperty = this.targetUdaTextBox.Text.Trim();
+			this.targetUdaName = this.targetUdaTextBox.Text.Trim();
 
-			this.groupUdaType = AppConstants.UdaType.Integer;
+			this.targetUdaType = AppConstants.UdaType.Integer;
 
 			if(Enum.IsDefined(typeof(AppConstants.UdaType), this.targetUdaTypeCombo.SelectedIndex))
 
 			{
 
-				this.groupUdaType = (AppConstants.UdaType)this.targetUdaTypeCombo.SelectedIndex;
+				this.targetUdaType = (AppConstants.UdaType)this.targetUdaTypeCombo.SelectedIndex;
 
 			}
 
@@ -1022,25 +1022,25 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 		{
 
-			if ( this.isRunning )
+			if ( this.numberParts )
 
 			{
 
-				if ( this.numberingMode == AppConstants.NumberingMode.NumberPartsWithSameName )
+				if ( this.numberingMode == AppConstants.NumberingMode.AllParts )
 
 				{
 
-					this.initialPartCount += this.partEntries.Count * 2;
+					this.progressTotal += this.partEntries.Count * 2;
 
-				} else if ( this.numberingMode == AppConstants.NumberingMode.NumberAllParts )
+				} else if ( this.numberingMode == AppConstants.NumberingMode.SelectedParts )
 
 				{
 
 					Type[] partTypes = new Type[] { typeof(TSM.Part) };
 
-					TSM.ModelObjectEnumerator parts = this.model2.GetModelObjectSelector().GetAllObjectsWithType( partTypes );
+					TSM.ModelObjectEnumerator parts = this.runModel.GetModelObjectSelector().GetAllObjectsWithType( partTypes );
 
-					this.initialPartCount += parts.GetSize() + this.partEntries.Count;
+					this.progressTotal += parts.GetSize() + this.partEntries.Count;
 
 				}
 
@@ -1052,7 +1052,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 			{
 
-				this.initialPartCount += this.partEntries.Count;
+				this.progressTotal += this.partEntries.Count;
 
 			}
 
@@ -1060,7 +1060,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 			{
 
-				this.initialPartCount += this.partEntries.Count;
+				this.progressTotal += this.partEntries.Count;
 
 			}
 
@@ -1070,7 +1070,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 			{
 
-				this.initialPartCount += this.partEntries.Count;
+				this.progressTotal += this.partEntries.Count;
 
 			}
 
@@ -1084,23 +1084,23 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 			{
 
-				this.initialPartCount += this.partEntries.Count;
+				this.progressTotal += this.partEntries.Count;
 
 			}
 
-			if ( this.applyPartNumbering )
+			if ( this.writePhaseUda )
 
 			{
 
-				this.initialPartCount += this.partEntries.Count;
+				this.progressTotal += this.partEntries.Count;
 
 			}
 
-			if ( this.applyAssemblyNumbering )
+			if ( this.copyMainPartPhase )
 
 			{
 
-				this.initialPartCount += this.partEntries.Count;
+				this.progressTotal += this.partEntries.Count;
 
 			}
 
@@ -1108,25 +1108,25 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 			{
 
-				this.initialPartCount += this.partEntries.Count;
+				this.progressTotal += this.partEntries.Count;
 
 			}
 
-			if ( this.IsObjectOptionEnabled() )
+			if ( this.HasWeldNumbering() )
 
 			{
 
 				Type[] weldTypes = new Type[] { typeof(TSM.Weld), typeof(TSM.PolygonWeld) };
 
-				TSM.ModelObjectEnumerator welds = this.model2.GetModelObjectSelector().GetAllObjectsWithType( weldTypes );
+				TSM.ModelObjectEnumerator welds = this.runModel.GetModelObjectSelector().GetAllObjectsWithType( weldTypes );
 
-				this.initialPartCount += welds.GetSize() + this.partEntries.Count + this.partEntries.Count;
+				this.progressTotal += welds.GetSize() + this.partEntries.Count + this.partEntries.Count;
 
-				if ( this.numberingMode2 == AppConstants.WeldKind.Combined )
+				if ( this.existingWeldNumbers == AppConstants.ExistingWeldNumbers.ClearAndRenumber )
 
 				{
 
-					this.initialPartCount += this.partEntries.Count;
+					this.progressTotal += this.partEntries.Count;
 
 				}
 
@@ -1140,7 +1140,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 				{
 
-					this.initialPartCount += this.assemblyEntries[i].Secondaries.Count;
+					this.progressTotal += this.assemblyEntries[i].Secondaries.Count;
 
 				}
 
@@ -1154,7 +1154,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 				{
 
-					this.initialPartCount += this.assemblyEntries[i].Secondaries.Count;
+					this.progressTotal += this.assemblyEntries[i].Secondaries.Count;
 
 				}
 
@@ -1164,13 +1164,13 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 
 
-		private bool HasPrefixOrSuffix()
+		private bool HasNumberingAction()
 
 		{
 
 			bool result = false;
 
-			if ( this.isRunning )
+			if ( this.numberParts )
 
 			{
 
@@ -1204,7 +1204,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 			}
 
-			if ( this.applyPartNumbering )
+			if ( this.writePhaseUda )
 
 			{
 
@@ -1212,7 +1212,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 			}
 
-			if ( this.applyAssemblyNumbering )
+			if ( this.copyMainPartPhase )
 
 			{
 
@@ -1222,17 +1222,17 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 			return result;
 
-		}  // End of HasPrefixOrSuffix()
+		}  // End of HasNumberingAction()
 
 
 
-		private bool IsObjectOptionEnabled()
+		private bool HasWeldNumbering()
 
 		{
 
-			return this.keepExisting;
+			return this.numberWelds;
 
-		}  // End of IsObjectOptionEnabled()
+		}  // End of HasWeldNumbering()
 
 
 
@@ -1290,7 +1290,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 			}
 
-			if ( this.nameSetting.Enabled || this.profileSetting.Enabled || this.materialSetting.Enabled )
+			if ( this.firstPropertySetting.Enabled || this.secondPropertySetting.Enabled || this.thirdPropertySetting.Enabled )
 
 			{
 
@@ -1316,9 +1316,9 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 		{
 
-			if ( this.objectPropertyToSet == AppConstants.ObjectPropertyToSet.NoAction ||
+			if ( this.mainPartProperty == AppConstants.ObjectPropertyToSet.NoAction ||
 
-			     ( this.objectPropertyToSet == AppConstants.ObjectPropertyToSet.Uda && this.objectPropertyName == string.Empty ) )
+			     ( this.mainPartProperty == AppConstants.ObjectPropertyToSet.Uda && this.mainPartUdaName == string.Empty ) )
 
 			{
 
@@ -1326,35 +1326,35 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 			}
 
-			if ( this.assemblyPropertyToSet == AppConstants.ObjectPropertyToSet.Uda && this.assemblyPropertyName == string.Empty )
+			if ( this.secondaryProperty == AppConstants.ObjectPropertyToSet.Uda && this.secondaryUdaName == string.Empty )
 
 			{
 
-				this.assemblyPropertyToSet = AppConstants.ObjectPropertyToSet.NoAction;
+				this.secondaryProperty = AppConstants.ObjectPropertyToSet.NoAction;
 
 			}
 
-			if ( this.phasePropertyToSet == AppConstants.ObjectPropertyToSet.Uda && this.phasePropertyName == string.Empty )
+			if ( this.rebarProperty == AppConstants.ObjectPropertyToSet.Uda && this.rebarUdaName == string.Empty )
 
 			{
 
-				this.phasePropertyToSet = AppConstants.ObjectPropertyToSet.NoAction;
+				this.rebarProperty = AppConstants.ObjectPropertyToSet.NoAction;
 
 			}
 
-			if ( this.weldPropertyTarget == AppConstants.WeldPropertyToSet.Uda && this.weldPropertyName == string.Empty )
+			if ( this.weldProperty == AppConstants.WeldPropertyToSet.Uda && this.weldUdaName == string.Empty )
 
 			{
 
-				this.weldPropertyTarget = AppConstants.WeldPropertyToSet.NoAction;
+				this.weldProperty = AppConstants.WeldPropertyToSet.NoAction;
 
 			}
 
-			if ( this.assemblyPropertyToSet == AppConstants.ObjectPropertyToSet.NoAction &&
+			if ( this.secondaryProperty == AppConstants.ObjectPropertyToSet.NoAction &&
 
-			     this.phasePropertyToSet == AppConstants.ObjectPropertyToSet.NoAction &&
+			     this.rebarProperty == AppConstants.ObjectPropertyToSet.NoAction &&
 
-			     this.weldPropertyTarget == AppConstants.WeldPropertyToSet.NoAction )
+			     this.weldProperty == AppConstants.WeldPropertyToSet.NoAction )
 
 			{
 
@@ -1406,7 +1406,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 			}
 
-			if ( this.applyToSelection )
+			if ( this.writeRebarPhaseUda )
 
 			{
 
@@ -1432,11 +1432,11 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 			}
 
-			if ( this.reorderProperty == string.Empty ||
+			if ( this.sortUdaName == string.Empty ||
 
-			     this.sortProperty == string.Empty ||
+			     this.valuesUdaName == string.Empty ||
 
-			     this.groupProperty == string.Empty )
+			     this.targetUdaName == string.Empty )
 
 			{
 
@@ -1454,17 +1454,17 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 		{
 
-			this.initialAssemblyCount = this.initialAssemblyCount + 1;
+			this.progressDone = this.progressDone + 1;
 
-			this.maxNumber = (int)((double)this.initialAssemblyCount / (double)this.initialPartCount * 100d);
+			this.progressPercent = (int)((double)this.progressDone / (double)this.progressTotal * 100d);
 
-			if ( this.maxNumber > this.processedRebarCount )
+			if ( this.progressPercent > this.reportedPercent )
 
 			{
 
-				this.processedRebarCount = this.maxNumber;
+				this.reportedPercent = this.progressPercent;
 
-				this.backgroundWorker.ReportProgress( this.processedRebarCount );
+				this.backgroundWorker.ReportProgress( this.reportedPercent );
 
 			}
 

@@ -15,13 +15,13 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
     public partial class MainForm : ApplicationFormBase
     {
         #region Private Objects And Variables
-            private Model model2;
+            private Model runModel;
 
             private int numberCounter;
-            private int initialPartCount;
-            private int initialAssemblyCount;
-            private int maxNumber;
-            private int processedRebarCount;
+            private int progressTotal;
+            private int progressDone;
+            private int progressPercent;
+            private int reportedPercent;
 
             private List<NumberRecord> numberRecords;
             private List<NumberGroup> numberGroups;
@@ -29,10 +29,10 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
             private List<PartEntry> partEntries;
             private List<AssemblyEntry> assemblyEntries;
             private List<Reinforcement> reinforcements;
-            private List<int> pendingIds;
-            private List<int> previousIds;
+            private List<int> collectedRebarIds;
+            private List<int> visitedPartIds;
 
-            private string newValue;
+            private string mainPartValue;
             private ProgressDialogBox progressDialog;
             private ExceptionDialogBox exceptionDialog;
             public bool m_UserClickedCancelButton;
@@ -50,7 +50,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
         public CloseDialog closeDialogDelegate;
 
         private AppConstants.NumberingMode numberingMode;
-        private bool isRunning;
+        private bool numberParts;
 
         #region Prefix Settings
         private AppConstants.PrefixAction prefixAction;
@@ -64,24 +64,24 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
         private AppConstants.StartNumberAction assemblyStartNumberAction;
         private int assemblyStartValue;
-        private bool applyPartNumbering;
-        private bool applyAssemblyNumbering;
-        private bool keepExisting;
+        private bool writePhaseUda;
+        private bool copyMainPartPhase;
+        private bool numberWelds;
         private string phaseFormat;
-        private string phaseOptions;
-        private AppConstants.ObjectKind counterScope;
-        private AppConstants.WeldKind numberingMode2;
+        private string phaseSeparator;
+        private AppConstants.ObjectKind weldGroupBy;
+        private AppConstants.ExistingWeldNumbers existingWeldNumbers;
         #endregion
 
         #region Rebar Settings
         private AppConstants.RebarAction rebarAction;
         private string rebarActionText;
 
-        private AppConstants.RebarsAction rebarsAction;
-        private string rebarNumberingSpec;
-        private string rebarPrefixEnd;
+        private AppConstants.RebarsAction oldRebarPrefixAction;
+        private string rebarSeparatorBefore;
+        private string rebarSeparatorAfter;
 
-        private bool applyToSelection;
+        private bool writeRebarPhaseUda;
         #endregion
 
         #region Advanced Settings
@@ -91,45 +91,45 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
         private NumberingSetting assemblyActualPositionSetting;
         private NumberingSetting assemblyPrefixSetting;
         private NumberingSetting assemblyStartNumberSetting;
-        private NumberingSetting nameSetting;
-        private NumberingSetting profileSetting;
-        private NumberingSetting materialSetting;
+        private NumberingSetting firstPropertySetting;
+        private NumberingSetting secondPropertySetting;
+        private NumberingSetting thirdPropertySetting;
         private NumberingSetting otherSetting;
 
-        private double numberingSpacing;
+        private double otherUdaOffset;
 
-        private AppConstants.ObjectPropertyToSet objectPropertyToSet;
-        private string objectPropertyName;
-        private AppConstants.UdaType objectUdaType;
+        private AppConstants.ObjectPropertyToSet mainPartProperty;
+        private string mainPartUdaName;
+        private AppConstants.UdaType mainPartUdaType;
 
-        private AppConstants.ObjectPropertyToSet assemblyPropertyToSet;
-        private string assemblyPropertyName;
-        private AppConstants.UdaType assemblyUdaType;
+        private AppConstants.ObjectPropertyToSet secondaryProperty;
+        private string secondaryUdaName;
+        private AppConstants.UdaType secondaryUdaType;
 
-        private AppConstants.ObjectPropertyToSet phasePropertyToSet;
-        private string phasePropertyName;
-        private AppConstants.UdaType phaseUdaType;
+        private AppConstants.ObjectPropertyToSet rebarProperty;
+        private string rebarUdaName;
+        private AppConstants.UdaType rebarUdaType;
 
-        private AppConstants.WeldPropertyToSet weldPropertyTarget;
-        private string weldPropertyName;
+        private AppConstants.WeldPropertyToSet weldProperty;
+        private string weldUdaName;
         private AppConstants.UdaType weldUdaType;
 
         private AppConstants.PositionType positionType;
-        private int partStartNumber;
-        private int assemblyStartNumber;
-        private int partIncrement;
-        private int assemblyIncrement;
+        private int cutAtStart;
+        private int removeFrom;
+        private int removeTo;
+        private int cutAtEnd;
         private string positionUdaName;
 
         private AppConstants.WorkflowReorder workflowReorder;
-        private string reorderProperty;
-        private AppConstants.UdaType reorderUdaType;
-
-        private string sortProperty;
+        private string sortUdaName;
         private AppConstants.UdaType sortUdaType;
 
-        private string groupProperty;
-        private AppConstants.UdaType groupUdaType;
+        private string valuesUdaName;
+        private AppConstants.UdaType valuesUdaType;
+
+        private string targetUdaName;
+        private AppConstants.UdaType targetUdaType;
         #endregion
         #endregion
 
@@ -314,18 +314,18 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
             return number;
         }
 
-        private int NumberAllParts()
+        private int CollectStoredNumbers()
         {
             int highestNumber = 0;
 
-            if (numberingMode == AppConstants.NumberingMode.NumberPartsWithSameName)
+            if (numberingMode == AppConstants.NumberingMode.AllParts)
             {
                 for (int i = 0; i < partEntries.Count; i++)
                 {
                     if (IsCancelRequested())
                         break;
 
-                    int number = GetStoredNumber(partEntries[i].Part2);
+                    int number = GetStoredNumber(partEntries[i].Part);
                     IdNumberPair pair = new IdNumberPair();
                     pair.Id = partEntries[i].Id;
                     pair.Number = number;
@@ -335,7 +335,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
                     UpdateProgress();
                 }
             }
-            else if (numberingMode == AppConstants.NumberingMode.NumberAllParts)
+            else if (numberingMode == AppConstants.NumberingMode.SelectedParts)
             {
                 List<Part> parts = GetAllParts();
                 for (int i = 0; i < parts.Count; i++)
@@ -360,11 +360,11 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
         private void AssignNumber(int index)
         {
             int flag = -1;
-            bool found = partEntries[index].Part2.GetUserProperty(StringResources.GetString(9876), ref flag);
+            bool found = partEntries[index].Part.GetUserProperty(StringResources.GetString(9876), ref flag);
 
             if (flag == 0 && found)
             {
-                partEntries[index].Part2.SetUserProperty(StringResources.GetString(9952), "");
+                partEntries[index].Part.SetUserProperty(StringResources.GetString(9952), "");
                 for (int i = 0; i < idNumberPairs.Count; i++)
                 {
                     if (idNumberPairs[i].Id == partEntries[index].Id)
@@ -379,13 +379,13 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
             if (flag != 1 || !found)
                 return;
 
-            int storedNumber = GetStoredNumber(partEntries[index].Part2);
-            if (storedNumber >= 1 && !IsNumberUsedByOther(partEntries[index].Part2, storedNumber))
+            int storedNumber = GetStoredNumber(partEntries[index].Part);
+            if (storedNumber >= 1 && !IsNumberUsedByOther(partEntries[index].Part, storedNumber))
                 return;
 
             numberCounter++;
             string value = Convert.ToString(numberCounter, 10);
-            partEntries[index].Part2.SetUserProperty(StringResources.GetString(9952), value);
+            partEntries[index].Part.SetUserProperty(StringResources.GetString(9952), value);
             for (int i = 0; i < idNumberPairs.Count; i++)
             {
                 if (idNumberPairs[i].Id == partEntries[index].Id)
@@ -456,20 +456,20 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
         private void UpdatePartPrefix(int index)
         {
-            string prefix = partEntries[index].Part2.PartNumber.Prefix;
+            string prefix = partEntries[index].Part.PartNumber.Prefix;
             Phase phase;
 
             if (prefixAction == AppConstants.PrefixAction.CleanUpAndAddPhase)
             {
-                partEntries[index].Part2.GetPhase(out phase);
+                partEntries[index].Part.GetPhase(out phase);
                 int position = prefix.LastIndexOfAny(SeparatorChars);
                 prefix = prefix.Remove(0, position + 1);
-                ApplyPhaseFormat(ref prefix, phase.PhaseNumber, 1, phaseFormat, phaseOptions);
+                ApplyPhaseFormat(ref prefix, phase.PhaseNumber, 1, phaseFormat, phaseSeparator);
             }
             else if (prefixAction == AppConstants.PrefixAction.AddText && prefixText.Length != 0)
             {
                 StringBuilder builder = new StringBuilder(40);
-                if (!partEntries[index].Part2.PartNumber.Prefix.Contains(prefixText))
+                if (!partEntries[index].Part.PartNumber.Prefix.Contains(prefixText))
                 {
                     builder.Append(prefixText);
                     builder.Append(prefix);
@@ -477,7 +477,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
                 }
                 else
                 {
-                    prefix = partEntries[index].Part2.PartNumber.Prefix;
+                    prefix = partEntries[index].Part.PartNumber.Prefix;
                 }
             }
             else if (prefixAction == AppConstants.PrefixAction.MakeEqualToText && prefixText.Length != 0)
@@ -491,34 +491,34 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
             }
             else if (prefixAction == AppConstants.PrefixAction.AddPhaseMainPart)
             {
-                partEntries[index].Part2.GetAssembly().GetPhase(out phase);
-                ApplyPhaseFormat(ref prefix, phase.PhaseNumber, 1, phaseFormat, phaseOptions);
+                partEntries[index].Part.GetAssembly().GetPhase(out phase);
+                ApplyPhaseFormat(ref prefix, phase.PhaseNumber, 1, phaseFormat, phaseSeparator);
             }
             else if (prefixAction == AppConstants.PrefixAction.MakeEmpty)
             {
                 prefix = "";
             }
 
-            partEntries[index].Part2.PartNumber.Prefix = prefix;
+            partEntries[index].Part.PartNumber.Prefix = prefix;
             partEntries[index].NeedsModify = true;
         }
 
         private void UpdateAssemblyPrefix(int index)
         {
-            string prefix = partEntries[index].Part2.AssemblyNumber.Prefix;
+            string prefix = partEntries[index].Part.AssemblyNumber.Prefix;
 
             if (assemblyPrefixAction == AppConstants.PrefixAssemblyAction.CleanUpAndAddPhase)
             {
                 Phase phase;
-                partEntries[index].Part2.GetPhase(out phase);
+                partEntries[index].Part.GetPhase(out phase);
                 int position = prefix.LastIndexOfAny(SeparatorChars);
                 prefix = prefix.Remove(0, position + 1);
-                ApplyPhaseFormat(ref prefix, phase.PhaseNumber, 1, phaseFormat, phaseOptions);
+                ApplyPhaseFormat(ref prefix, phase.PhaseNumber, 1, phaseFormat, phaseSeparator);
             }
             else if (assemblyPrefixAction == AppConstants.PrefixAssemblyAction.AddText && assemblyPrefixText.Length != 0)
             {
                 StringBuilder builder = new StringBuilder(40);
-                if (!partEntries[index].Part2.AssemblyNumber.Prefix.Contains(assemblyPrefixText))
+                if (!partEntries[index].Part.AssemblyNumber.Prefix.Contains(assemblyPrefixText))
                 {
                     builder.Append(assemblyPrefixText);
                     builder.Append(prefix);
@@ -526,7 +526,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
                 }
                 else
                 {
-                    prefix = partEntries[index].Part2.AssemblyNumber.Prefix;
+                    prefix = partEntries[index].Part.AssemblyNumber.Prefix;
                 }
             }
             else if (assemblyPrefixAction == AppConstants.PrefixAssemblyAction.MakeEqualToText && assemblyPrefixText.Length != 0)
@@ -544,17 +544,17 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
             }
             else if (assemblyPrefixAction == AppConstants.PrefixAssemblyAction.CopyPartPrefix)
             {
-                prefix = partEntries[index].Part2.PartNumber.Prefix;
+                prefix = partEntries[index].Part.PartNumber.Prefix;
             }
 
-            partEntries[index].Part2.AssemblyNumber.Prefix = prefix;
+            partEntries[index].Part.AssemblyNumber.Prefix = prefix;
             partEntries[index].NeedsModify = true;
         }
 
         private void UpdateStartNumbers(int index)
         {
-            int partStart = partEntries[index].Part2.PartNumber.StartNumber;
-            int assemblyStart = partEntries[index].Part2.AssemblyNumber.StartNumber;
+            int partStart = partEntries[index].Part.PartNumber.StartNumber;
+            int assemblyStart = partEntries[index].Part.AssemblyNumber.StartNumber;
 
             if (partStartNumberAction == AppConstants.StartNumberAction.AddValue)
                 partStart += partStartValue;
@@ -566,17 +566,17 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
             else if (assemblyStartNumberAction == AppConstants.StartNumberAction.MakeEqualTo)
                 assemblyStart = assemblyStartValue;
 
-            partEntries[index].Part2.PartNumber.StartNumber = partStart;
-            partEntries[index].Part2.AssemblyNumber.StartNumber = assemblyStart;
+            partEntries[index].Part.PartNumber.StartNumber = partStart;
+            partEntries[index].Part.AssemblyNumber.StartNumber = assemblyStart;
             partEntries[index].NeedsModify = true;
         }
 
         private void WritePhaseUda(int index)
         {
             Phase phase;
-            partEntries[index].Part2.GetAssembly().GetPhase(out phase);
+            partEntries[index].Part.GetAssembly().GetPhase(out phase);
             string value = phase.PhaseNumber.ToString(CultureInfo.InvariantCulture);
-            partEntries[index].Part2.SetUserProperty(StringResources.GetString(9886), value);
+            partEntries[index].Part.SetUserProperty(StringResources.GetString(9886), value);
         }
 
         private void UpdatePhases(int index)
@@ -614,14 +614,14 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
                     int mainNumber = record.MainNumber;
                     int secondaryNumber = record.SecondaryNumber;
 
-                    if (counterScope == AppConstants.ObjectKind.Main && mainNumber == group)
+                    if (weldGroupBy == AppConstants.ObjectKind.Main && mainNumber == group)
                     {
                         if (candidate != record.Number)
                             continue;
                         isFree = false;
                         break;
                     }
-                    if (counterScope == AppConstants.ObjectKind.Secondary && secondaryNumber == group && candidate == record.Number)
+                    if (weldGroupBy == AppConstants.ObjectKind.Secondary && secondaryNumber == group && candidate == record.Number)
                     {
                         isFree = false;
                         break;
@@ -646,12 +646,12 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
                 int mainNumber = record.MainNumber;
                 int secondaryNumber = record.SecondaryNumber;
 
-                if (counterScope == AppConstants.ObjectKind.Main && mainNumber == group)
+                if (weldGroupBy == AppConstants.ObjectKind.Main && mainNumber == group)
                 {
                     if (number == record.Number && id != record.Id)
                         return false;
                 }
-                else if (counterScope == AppConstants.ObjectKind.Secondary && secondaryNumber == group &&
+                else if (weldGroupBy == AppConstants.ObjectKind.Secondary && secondaryNumber == group &&
                          number == record.Number && id != record.Id)
                 {
                     return false;
@@ -661,7 +661,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
             return true;
         }
 
-        private bool IsNumberedPart(int id, int group)
+        private bool WeldNeedsNumber(int id, int group)
         {
             NumberMatcher matcher = new NumberMatcher();
             matcher.Id = id;
@@ -673,10 +673,10 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
             if (!numberRecords[index].NeedsUpdate)
                 return false;
 
-            if (counterScope == AppConstants.ObjectKind.Main && numberRecords[index].MainNumber == group)
+            if (weldGroupBy == AppConstants.ObjectKind.Main && numberRecords[index].MainNumber == group)
                 return true;
 
-            if (counterScope == AppConstants.ObjectKind.Secondary && numberRecords[index].SecondaryNumber == group)
+            if (weldGroupBy == AppConstants.ObjectKind.Secondary && numberRecords[index].SecondaryNumber == group)
                 return true;
 
             return false;
@@ -692,12 +692,12 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
                 int mainNumber = record.MainNumber;
                 int secondaryNumber = record.SecondaryNumber;
 
-                if (counterScope == AppConstants.ObjectKind.Main && mainNumber == group)
+                if (weldGroupBy == AppConstants.ObjectKind.Main && mainNumber == group)
                 {
                     if (record.Number > highestNumber)
                         highestNumber = record.Number;
                 }
-                else if (counterScope == AppConstants.ObjectKind.Secondary && secondaryNumber == group &&
+                else if (weldGroupBy == AppConstants.ObjectKind.Secondary && secondaryNumber == group &&
                          record.Number > highestNumber)
                 {
                     highestNumber = record.Number;

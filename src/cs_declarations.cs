@@ -8,7 +8,7 @@ internal class AppConstants
             PartPrefix,             //The prefix of the part.
             PartStartNumber,        //Numbering start number
             AssemblyActualPosition, //Position according to the drawing numbering (and current numbering settings).
-            AssemlbyPrefix,         //The prefix of the assembly.
+            AssemblyPrefix,         //The prefix of the assembly.
             AssemblyStartNumber,    //Numbering start number
             Name,                   //Name of the part
             Profile,                //Profile (size) of the part
@@ -107,7 +107,7 @@ internal class AppConstants
         public enum WorkflowReorder
         {
             No,
-            YesDescanding,
+            YesDescending,
             YesAscending
         }
 
@@ -130,9 +130,9 @@ internal class AppConstants
         //Which objects are numbered (objectsCombo):
         public enum NumberingMode
         {
-            NumberAllParts,                     //Selected parts; every part's stored number is read
-            NumberPartsWithSameName,            //All parts
-            NumberPartsWithSameNameAndProfile   //Selected reinforcing bars
+            SelectedParts,
+            AllParts,
+            SelectedRebars
         }
         //Weld numbers are grouped by the number of the main or the secondary part (weldGroupByCombo):
         public enum ObjectKind
@@ -141,10 +141,10 @@ internal class AppConstants
             Secondary
         }
         //Existing weld numbers of a group are kept, or cleared first (existingWeldNumbersCombo):
-        public enum WeldKind
+        public enum ExistingWeldNumbers
         {
-            Separate,
-            Combined
+            KeepExisting,
+            ClearAndRenumber
         }
         public enum ProgressStage
         {
@@ -159,9 +159,9 @@ internal class AppConstants
         public static string PrimaryLabel = StringResources.GetString(9320);
         public static string SecondaryLabel = StringResources.GetString(9271);
 
-        public static string TitleText = StringResources.GetString(9409);
-        public static string HeaderText = StringResources.GetString(9464);
-        public static string FooterText = StringResources.GetString(9360);
+        public static string NoPartsSelectedText = StringResources.GetString(9409);
+        public static string NoRebarsSelectedText = StringResources.GetString(9464);
+        public static string MainPartValueTitle = StringResources.GetString(9360);
         public static string ErrorTitle = StringResources.GetString(9552);
         public static string WarningTitle = StringResources.GetString(9583);
         public static string InfoTitle = StringResources.GetString(9526);
@@ -172,6 +172,6 @@ internal class AppConstants
         public const int FirstIndex = 1;
         public const int SecondIndex = 2;
 
-        public static string[] ShortChoices = { StringResources.GetString(9657), StringResources.GetString(9662), StringResources.GetString(9636), StringResources.GetString(9642) };
-        public static string[] ExtendedChoices = { StringResources.GetString(9657), StringResources.GetString(9808), StringResources.GetString(9810), StringResources.GetString(9812), StringResources.GetString(9814), StringResources.GetString(9816), StringResources.GetString(9818), StringResources.GetString(9820), StringResources.GetString(9822), StringResources.GetString(9792), StringResources.GetString(9794), StringResources.GetString(9796), StringResources.GetString(9798) };
+        public static string[] PhaseFormats = { StringResources.GetString(9657), StringResources.GetString(9662), StringResources.GetString(9636), StringResources.GetString(9642) };
+        public static string[] Separators = { StringResources.GetString(9657), StringResources.GetString(9808), StringResources.GetString(9810), StringResources.GetString(9812), StringResources.GetString(9814), StringResources.GetString(9816), StringResources.GetString(9818), StringResources.GetString(9820), StringResources.GetString(9822), StringResources.GetString(9792), StringResources.GetString(9794), StringResources.GetString(9796), StringResources.GetString(9798) };
     }

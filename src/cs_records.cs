@@ -12,14 +12,14 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
     internal class PartEntry
     {
         public int Id;
-        public Part Part2;
+        public Part Part;
         public bool NeedsModify;
     }
 
     //An assembly with its main part and secondaries
     internal class AssemblyEntry
     {
-        public Assembly Assembly2;
+        public Assembly Assembly;
         public Part MainPart;
         public List<Part> Secondaries;
     }
@@ -34,7 +34,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
     //A weld with its number and the numbers of its main and secondary part
     internal class NumberRecord
     {
-        public BaseWeld Weld2;
+        public BaseWeld Weld;
         public int Id;
         public int Number;
         public int MainNumber;
@@ -72,22 +72,22 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
     internal class WeldTarget
     {
-        public BaseWeld Weld2;
+        public BaseWeld Weld;
 
         public bool MatchesEntry(NumberRecord record)
         {
-            return record.Id == Weld2.Identifier.ID;
+            return record.Id == Weld.Identifier.ID;
         }
     }
 
     internal class WeldCollector
     {
-        public Weld Weld2;
+        public Weld Weld;
         public PolygonWeld PolygonWeld;
 
         public bool MatchesWeld(BaseWeld weld)
         {
-            return weld.Identifier.ID == Weld2.Identifier.ID;
+            return weld.Identifier.ID == Weld.Identifier.ID;
         }
 
         public bool MatchesPolygonWeld(BaseWeld weld)

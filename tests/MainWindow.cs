@@ -65,7 +65,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006.Tests
                 if (answer == null || dialog == null)
                     return;
                 if (dialog is ExceptionDialogBox)
-                    DialogText = ((Label)Field(typeof(ExceptionDialogBox), "lblShapeCode").GetValue(dialog)).Text;
+                    DialogText = ((Label)Field(typeof(ExceptionDialogBox), "lblMessage").GetValue(dialog)).Text;
                 Dialogs++;
                 ((Button)Field(dialog.GetType(), answer == "Continue" ? "btnContinue" : "btnCancel").GetValue(dialog)).PerformClick();
                 if (dialog is ProgressDialogBox)
