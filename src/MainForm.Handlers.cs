@@ -1,6 +1,5 @@
 using System;
 using Tekla.Structures.Dialog;
-using pelnovel = Tekla.Structures.Dialog;
 using System.Windows.Forms;
 using System.ComponentModel;
 
@@ -57,10 +56,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
         private void OnProgressChanged(object sender, ProgressChangedEventArgs e)
         {
-            var Current = e.ProgressPercentage;
-            var Max     = progressDialog.progressBarDialog.Maximum;
-
-            if (Current > Max)
+            if (e.ProgressPercentage > progressDialog.progressBarDialog.Maximum)
             {
                 progressDialog.progressBarDialog.Value = e.ProgressPercentage % progressDialog.progressBarDialog.Maximum;
             }
@@ -127,8 +123,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
         private void OnRemoveToKeyPress(object sender, KeyPressEventArgs e)
         {
             // only digits and the back space key are accepted
-            bool isDigit = Char.IsDigit(e.KeyChar);
-            if (!isDigit && e.KeyChar != '\b')
+            if (!Char.IsDigit(e.KeyChar) && e.KeyChar != '\b')
             {
                 e.Handled = true;
             }
@@ -136,8 +131,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
         private void OnCutAtEndKeyPress(object sender, KeyPressEventArgs e)
         {
             // only digits and the back space key are accepted
-            bool isDigit = Char.IsDigit(e.KeyChar);
-            if (!isDigit && e.KeyChar != '\b')
+            if (!Char.IsDigit(e.KeyChar) && e.KeyChar != '\b')
             {
                 e.Handled = true;
             }
@@ -145,7 +139,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
              
         private void OnPartStartNumberActionChanged(object sender, EventArgs e)
         {            
-            if(partStartNumberActionCombo.SelectedIndex == 0) // -No-
+            if(partStartNumberActionCombo.SelectedIndex == (int)AppConstants.StartNumberAction.NoAction)
             {
                 partStartNumberTextBox.Enabled = false;
             }
@@ -156,7 +150,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
         }
         private void OnAssemblyStartNumberActionChanged(object sender, EventArgs e)
         {
-            if (assemblyStartNumberActionCombo.SelectedIndex == 0) // -No-
+            if (assemblyStartNumberActionCombo.SelectedIndex == (int)AppConstants.StartNumberAction.NoAction)
             {
                 assemblyStartNumberTextBox.Enabled = false;
             }
@@ -167,10 +161,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
         }        
         private void OnPartPrefixActionChanged(object sender, EventArgs e)
         {
-            var lastIndex = partPrefixActionCombo.SelectedIndex;
-            const int allGroups = 2;
-            
-            if (lastIndex == allGroups || partPrefixActionCombo.SelectedIndex == 3)
+            if (partPrefixActionCombo.SelectedIndex == (int)AppConstants.PrefixAction.AddText || partPrefixActionCombo.SelectedIndex == (int)AppConstants.PrefixAction.MakeEqualToText)
             {
                 partPrefixTextBox.Enabled = true;
             }
@@ -181,10 +172,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
         }
         private void OnAssemblyPrefixActionChanged(object sender, EventArgs e)
         {
-            var lastIndex = assemblyPrefixActionCombo.SelectedIndex;
-            const int allGroups = 2;
-
-            if (lastIndex == allGroups || assemblyPrefixActionCombo.SelectedIndex == 3)
+            if (assemblyPrefixActionCombo.SelectedIndex == (int)AppConstants.PrefixAssemblyAction.AddText || assemblyPrefixActionCombo.SelectedIndex == (int)AppConstants.PrefixAssemblyAction.MakeEqualToText)
             {
                 assemblyPrefixTextBox.Enabled = true;
             }
@@ -195,7 +183,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
         }
         private void OnMainPartPropertyChanged(object sender, EventArgs e)
         {
-            if(mainPartPropertyCombo.SelectedIndex == 0) // -No-
+            if(mainPartPropertyCombo.SelectedIndex == (int)AppConstants.ObjectPropertyToSet.NoAction)
             {
                 mainPartUdaTextBox.Enabled = false;
                 mainPartUdaTypeCombo.Enabled = false;
@@ -214,29 +202,29 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
             }
             else
             {
-                bool value = (mainPartPropertyCombo.SelectedIndex == 1);
-                mainPartUdaTextBox.Enabled = value;
-                mainPartUdaTypeCombo.Enabled = value;
+                bool mainPartIsUda = (mainPartPropertyCombo.SelectedIndex == (int)AppConstants.ObjectPropertyToSet.Uda);
+                mainPartUdaTextBox.Enabled = mainPartIsUda;
+                mainPartUdaTypeCombo.Enabled = mainPartIsUda;
 
                 secondaryPropertyCombo.Enabled = true;
-                bool value1 = (secondaryPropertyCombo.SelectedIndex == 1);
-                secondaryUdaTextBox.Enabled = value1;
-                secondaryUdaTypeCombo.Enabled = value1;
+                bool secondaryIsUda = (secondaryPropertyCombo.SelectedIndex == (int)AppConstants.ObjectPropertyToSet.Uda);
+                secondaryUdaTextBox.Enabled = secondaryIsUda;
+                secondaryUdaTypeCombo.Enabled = secondaryIsUda;
 
                 rebarPropertyCombo.Enabled = true; 
-                bool value2 = (rebarPropertyCombo.SelectedIndex == 1);
-                rebarUdaTextBox.Enabled = value2;
-                rebarUdaTypeCombo.Enabled = value2;
+                bool rebarIsUda = (rebarPropertyCombo.SelectedIndex == (int)AppConstants.ObjectPropertyToSet.Uda);
+                rebarUdaTextBox.Enabled = rebarIsUda;
+                rebarUdaTypeCombo.Enabled = rebarIsUda;
 
                 weldPropertyCombo.Enabled = true; 
-                bool value3 = (weldPropertyCombo.SelectedIndex == 1);
-                weldUdaTextBox.Enabled = value3;
-                weldUdaTypeCombo.Enabled = value3;
+                bool weldIsUda = (weldPropertyCombo.SelectedIndex == (int)AppConstants.WeldPropertyToSet.Uda);
+                weldUdaTextBox.Enabled = weldIsUda;
+                weldUdaTypeCombo.Enabled = weldIsUda;
             }
         }
         private void OnSecondaryPropertyChanged(object sender, EventArgs e)
         {
-            if (secondaryPropertyCombo.SelectedIndex == 1)
+            if (secondaryPropertyCombo.SelectedIndex == (int)AppConstants.ObjectPropertyToSet.Uda)
             {
                 secondaryUdaTextBox.Enabled = true;
                 secondaryUdaTypeCombo.Enabled = true;
@@ -249,7 +237,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
         }
         private void OnRebarPropertyChanged(object sender, EventArgs e)
         {
-            if (rebarPropertyCombo.SelectedIndex == 1)
+            if (rebarPropertyCombo.SelectedIndex == (int)AppConstants.ObjectPropertyToSet.Uda)
             {
                 rebarUdaTextBox.Enabled = true;
                 rebarUdaTypeCombo.Enabled = true;
@@ -262,7 +250,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
         }
         private void OnWeldPropertyChanged(object sender, EventArgs e)
         {
-            if (weldPropertyCombo.SelectedIndex == 1)
+            if (weldPropertyCombo.SelectedIndex == (int)AppConstants.WeldPropertyToSet.Uda)
             {
                 weldUdaTextBox.Enabled = true;
                 weldUdaTypeCombo.Enabled = true;
@@ -275,7 +263,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
         }
         private void OnPositionTypeChanged(object sender, EventArgs e)
         {
-            bool value = (positionTypeCombo.SelectedIndex != 0);
+            bool value = (positionTypeCombo.SelectedIndex != (int)AppConstants.PositionType.Nothing);
             cutAtStartTextBox.Enabled = value;
             removeFromTextBox.Enabled = value;
             removeToTextBox.Enabled = value;
@@ -284,12 +272,12 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
         }
         private void OnRebarPrefixActionChanged(object sender, EventArgs e)
         {
-            bool value = (rebarPrefixActionCombo.SelectedIndex != 0 && rebarPrefixActionCombo.SelectedIndex != 1);
+            bool value = (rebarPrefixActionCombo.SelectedIndex != (int)AppConstants.RebarAction.NoAction && rebarPrefixActionCombo.SelectedIndex != (int)AppConstants.RebarAction.CleanUp);
             oldRebarPrefixCombo.Enabled = value;
             rebarSeparatorBeforeCombo.Enabled = value;
             rebarSeparatorAfterCombo.Enabled = value;
 
-            if (rebarPrefixActionCombo.SelectedIndex == 2 || rebarPrefixActionCombo.SelectedIndex == 8)
+            if (rebarPrefixActionCombo.SelectedIndex == (int)AppConstants.RebarAction.MakeEqualToText || rebarPrefixActionCombo.SelectedIndex == (int)AppConstants.RebarAction.AddRebarUDA)
             {
                 rebarPrefixTextBox.Enabled = true;            
             }
@@ -315,7 +303,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
         private void OnRedistributeChanged(object sender, EventArgs e)
         {
-            bool value = (redistributeCombo.SelectedIndex != 0);
+            bool value = (redistributeCombo.SelectedIndex != (int)AppConstants.WorkflowReorder.No);
             sortUdaTextBox.Enabled = value;
             sortUdaTypeCombo.Enabled = value;
             valuesUdaTextBox.Enabled = value;
