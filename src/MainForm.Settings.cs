@@ -270,15 +270,15 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 				this.showMessageBox = new DelegateShowMessageBox( this.ShowMessage );
 
-				Bitmap bitmap = (Bitmap)this.logoPictureBox.Image;
+				Bitmap logoBitmap = (Bitmap)this.logoPictureBox.Image;
 
-				bitmap.MakeTransparent( bitmap.GetPixel(0,0) );
+				logoBitmap.MakeTransparent( logoBitmap.GetPixel(0,0) );
 
 
 
-				Bitmap bitmapQ = (Bitmap)this.copyPropertiesPictureBox.Image;
+				Bitmap copyPropertiesBitmap = (Bitmap)this.copyPropertiesPictureBox.Image;
 
-				bitmapQ.MakeTransparent( bitmapQ.GetPixel(0, 0) );
+				copyPropertiesBitmap.MakeTransparent( copyPropertiesBitmap.GetPixel(0, 0) );
 
 
 
@@ -506,11 +506,11 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 
 
-			this.writePhaseUda = (this.phaseUdaCombo.SelectedIndex == 1 ? true : false);
+			this.writePhaseUda = this.phaseUdaCombo.SelectedIndex == 1;
 
 
 
-			this.copyMainPartPhase = (this.mainPartPhaseCombo.SelectedIndex == 1 ? true : false);
+			this.copyMainPartPhase = this.mainPartPhaseCombo.SelectedIndex == 1;
 
 		}  // End of ReadNumberingSettings()
 
@@ -520,7 +520,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 		{
 
-			this.numberWelds = (this.numberWeldsCombo.SelectedIndex == 1 ? true : false);
+			this.numberWelds = this.numberWeldsCombo.SelectedIndex == 1;
 
 		}  // End of ReadWeldSettings()
 
@@ -546,7 +546,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 		{
 
-			this.partActualPositionSetting.Enabled = (this.partPositionUdaCombo.SelectedIndex == 0) ? true : false;
+			this.partActualPositionSetting.Enabled = this.partPositionUdaCombo.SelectedIndex == 0;
 
 			this.partActualPositionSetting.Value = this.partPositionUdaTextBox.Text.Trim();
 
@@ -554,7 +554,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 
 
-			this.partPrefixSetting.Enabled = (this.partPrefixUdaCombo.SelectedIndex == 0) ? true : false;
+			this.partPrefixSetting.Enabled = this.partPrefixUdaCombo.SelectedIndex == 0;
 
 			this.partPrefixSetting.Value = this.partPrefixUdaTextBox.Text.Trim();
 
@@ -570,7 +570,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 
 
-			this.partStartNumberSetting.Enabled = (this.partStartNumberUdaCombo.SelectedIndex == 0) ? true : false;
+			this.partStartNumberSetting.Enabled = this.partStartNumberUdaCombo.SelectedIndex == 0;
 
 			this.partStartNumberSetting.Value = this.partStartNumberUdaTextBox.Text.Trim();
 
@@ -586,7 +586,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 
 
-			this.assemblyActualPositionSetting.Enabled = (this.assemblyPositionUdaCombo.SelectedIndex == 0) ? true : false;
+			this.assemblyActualPositionSetting.Enabled = this.assemblyPositionUdaCombo.SelectedIndex == 0;
 
 			this.assemblyActualPositionSetting.Value = this.assemblyPositionUdaTextBox.Text.Trim();
 
@@ -594,7 +594,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 
 
-			this.assemblyPrefixSetting.Enabled = (this.assemblyPrefixUdaCombo.SelectedIndex == 0) ? true : false;
+			this.assemblyPrefixSetting.Enabled = this.assemblyPrefixUdaCombo.SelectedIndex == 0;
 
 			this.assemblyPrefixSetting.Value = this.assemblyPrefixUdaTextBox.Text.Trim();
 
@@ -610,7 +610,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 
 
-			this.assemblyStartNumberSetting.Enabled = (this.assemblyStartNumberUdaCombo.SelectedIndex == 0) ? true : false;
+			this.assemblyStartNumberSetting.Enabled = this.assemblyStartNumberUdaCombo.SelectedIndex == 0;
 
 			this.assemblyStartNumberSetting.Value = this.assemblyStartNumberUdaTextBox.Text.Trim();
 
@@ -626,7 +626,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 
 
-			this.firstPropertySetting.Enabled = (this.firstPropertyUdaCombo.SelectedIndex == 0) ? true : false;
+			this.firstPropertySetting.Enabled = this.firstPropertyUdaCombo.SelectedIndex == 0;
 
 			this.firstPropertySetting.Value = this.firstPropertyUdaTextBox.Text.Trim();
 
@@ -642,17 +642,17 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 			}
 
-			if(Enum.IsDefined(typeof(AppConstants.PartNumberingPropertyToSet), this.firstPropertyCombo.SelectedIndex+6))
+			if(Enum.IsDefined(typeof(AppConstants.PartNumberingPropertyToSet), this.firstPropertyCombo.SelectedIndex + (int)AppConstants.PartNumberingPropertyToSet.Name))
 
 			{
 
-				this.firstPropertySetting.PropertyToSet = (AppConstants.PartNumberingPropertyToSet)(this.firstPropertyCombo.SelectedIndex+6);
+				this.firstPropertySetting.PropertyToSet = (AppConstants.PartNumberingPropertyToSet)(this.firstPropertyCombo.SelectedIndex + (int)AppConstants.PartNumberingPropertyToSet.Name);
 
 			}
 
 
 
-			this.secondPropertySetting.Enabled = (this.secondPropertyUdaCombo.SelectedIndex == 0) ? true : false;
+			this.secondPropertySetting.Enabled = this.secondPropertyUdaCombo.SelectedIndex == 0;
 
 			this.secondPropertySetting.Value = this.secondPropertyUdaTextBox.Text.Trim();
 
@@ -668,17 +668,17 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 			}
 
-			if(Enum.IsDefined(typeof(AppConstants.PartNumberingPropertyToSet), this.secondPropertyCombo.SelectedIndex+6))
+			if(Enum.IsDefined(typeof(AppConstants.PartNumberingPropertyToSet), this.secondPropertyCombo.SelectedIndex + (int)AppConstants.PartNumberingPropertyToSet.Name))
 
 			{
 
-				this.secondPropertySetting.PropertyToSet = (AppConstants.PartNumberingPropertyToSet)(this.secondPropertyCombo.SelectedIndex+6);
+				this.secondPropertySetting.PropertyToSet = (AppConstants.PartNumberingPropertyToSet)(this.secondPropertyCombo.SelectedIndex + (int)AppConstants.PartNumberingPropertyToSet.Name);
 
 			}
 
 
 
-			this.thirdPropertySetting.Enabled = (this.thirdPropertyUdaCombo.SelectedIndex == 0) ? true : false;
+			this.thirdPropertySetting.Enabled = this.thirdPropertyUdaCombo.SelectedIndex == 0;
 
 			this.thirdPropertySetting.Value = this.thirdPropertyUdaTextBox.Text.Trim();
 
@@ -694,27 +694,27 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 			}
 
-			if(Enum.IsDefined(typeof(AppConstants.PartNumberingPropertyToSet), this.thirdPropertyCombo.SelectedIndex+6))
+			if(Enum.IsDefined(typeof(AppConstants.PartNumberingPropertyToSet), this.thirdPropertyCombo.SelectedIndex + (int)AppConstants.PartNumberingPropertyToSet.Name))
 
 			{
 
-				this.thirdPropertySetting.PropertyToSet = (AppConstants.PartNumberingPropertyToSet)(this.thirdPropertyCombo.SelectedIndex+6);
+				this.thirdPropertySetting.PropertyToSet = (AppConstants.PartNumberingPropertyToSet)(this.thirdPropertyCombo.SelectedIndex + (int)AppConstants.PartNumberingPropertyToSet.Name);
 
 			}
 
 
 
-			this.otherSetting.Enabled = (this.otherUdaSignCombo.SelectedIndex == 0) ? false : true;
+			this.otherSetting.Enabled = this.otherUdaSignCombo.SelectedIndex != 0;
 
 			this.otherSetting.Value = this.otherUdaTextBox.Text.Trim();
 
 			this.otherSetting.UdaKind = AppConstants.UdaType.Integer;
 
-			if(Enum.IsDefined(typeof(AppConstants.UdaType), this.otherUdaTypeCombo.SelectedIndex+1))
+			if(Enum.IsDefined(typeof(AppConstants.UdaType), this.otherUdaTypeCombo.SelectedIndex + (int)AppConstants.UdaType.Integer))
 
 			{
 
-				this.otherSetting.UdaKind = (AppConstants.UdaType)(this.otherUdaTypeCombo.SelectedIndex+1);
+				this.otherSetting.UdaKind = (AppConstants.UdaType)(this.otherUdaTypeCombo.SelectedIndex + (int)AppConstants.UdaType.Integer);
 
 			}
 
@@ -930,7 +930,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 			this.rebarSeparatorAfter = AppConstants.Separators[this.rebarSeparatorAfterCombo.SelectedIndex];
 
-			this.writeRebarPhaseUda = (this.rebarPhaseUdaCombo.SelectedIndex == 1 ? true : false);
+			this.writeRebarPhaseUda = this.rebarPhaseUdaCombo.SelectedIndex == 1;
 
 		}  // End of ReadRebarSettings()
 
@@ -1456,7 +1456,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
 			this.progressDone = this.progressDone + 1;
 
-			this.progressPercent = (int)((double)this.progressDone / (double)this.progressTotal * 100d);
+			this.progressPercent = (int)((double)this.progressDone / this.progressTotal * 100d);
 
 			if ( this.progressPercent > this.reportedPercent )
 
