@@ -46,7 +46,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
                     weld.GetUserProperty(StringResources.GetString(9909), ref numberText);
 
                     int number;
-                    Int32.TryParse(numberText, System.Globalization.NumberStyles.Integer, null, out number);
+                    Int32.TryParse(numberText, NumberStyles.Integer, null, out number);
 
                     NumberRecord record = new NumberRecord();
                     record.Weld = weld;
@@ -215,120 +215,61 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
         private void ApplyPartNumbering(int index)
         {
             Part part = partEntries[index].Part;
-            Part target = part;
-
-            NumberingSetting setting;
-            String udaName;
-            AppConstants.UdaType udaType;
-            AppConstants.PartNumberingPropertyToSet property;
-            double offset;
 
             if (partActualPositionSetting.Enabled)
             {
-                setting = partActualPositionSetting;
-                udaName = setting.Value;
-                udaType = setting.UdaKind;
-                property = AppConstants.PartNumberingPropertyToSet.PartActualPosition;
-                offset = 0.0;
-                ApplyNumberingProperty(target, udaName, udaType, property, offset);
+                ApplyNumberingProperty(part, partActualPositionSetting.Value, partActualPositionSetting.UdaKind, AppConstants.PartNumberingPropertyToSet.PartActualPosition);
             }
 
             if (partPrefixSetting.Enabled)
             {
-                setting = partPrefixSetting;
-                udaName = setting.Value;
-                udaType = setting.UdaKind;
-                property = AppConstants.PartNumberingPropertyToSet.PartPrefix;
-                offset = 0.0;
-                ApplyNumberingProperty(target, udaName, udaType, property, offset);
+                ApplyNumberingProperty(part, partPrefixSetting.Value, partPrefixSetting.UdaKind, AppConstants.PartNumberingPropertyToSet.PartPrefix);
             }
 
             if (partStartNumberSetting.Enabled)
             {
-                setting = partStartNumberSetting;
-                udaName = setting.Value;
-                udaType = setting.UdaKind;
-                property = AppConstants.PartNumberingPropertyToSet.PartStartNumber;
-                offset = 0.0;
-                ApplyNumberingProperty(target, udaName, udaType, property, offset);
+                ApplyNumberingProperty(part, partStartNumberSetting.Value, partStartNumberSetting.UdaKind, AppConstants.PartNumberingPropertyToSet.PartStartNumber);
             }
 
             if (assemblyActualPositionSetting.Enabled)
             {
-                setting = assemblyActualPositionSetting;
-                udaName = setting.Value;
-                udaType = setting.UdaKind;
-                property = AppConstants.PartNumberingPropertyToSet.AssemblyActualPosition;
-                offset = 0.0;
-                ApplyNumberingProperty(target, udaName, udaType, property, offset);
+                ApplyNumberingProperty(part, assemblyActualPositionSetting.Value, assemblyActualPositionSetting.UdaKind, AppConstants.PartNumberingPropertyToSet.AssemblyActualPosition);
             }
 
             if (assemblyPrefixSetting.Enabled)
             {
-                setting = assemblyPrefixSetting;
-                udaName = setting.Value;
-                udaType = setting.UdaKind;
-                property = AppConstants.PartNumberingPropertyToSet.AssemblyPrefix;
-                offset = 0.0;
-                ApplyNumberingProperty(target, udaName, udaType, property, offset);
+                ApplyNumberingProperty(part, assemblyPrefixSetting.Value, assemblyPrefixSetting.UdaKind, AppConstants.PartNumberingPropertyToSet.AssemblyPrefix);
             }
 
             if (assemblyStartNumberSetting.Enabled)
             {
-                setting = assemblyStartNumberSetting;
-                udaName = setting.Value;
-                udaType = setting.UdaKind;
-                property = AppConstants.PartNumberingPropertyToSet.AssemblyStartNumber;
-                offset = 0.0;
-                ApplyNumberingProperty(target, udaName, udaType, property, offset);
+                ApplyNumberingProperty(part, assemblyStartNumberSetting.Value, assemblyStartNumberSetting.UdaKind, AppConstants.PartNumberingPropertyToSet.AssemblyStartNumber);
             }
 
             if (firstPropertySetting.Enabled)
             {
-                setting = firstPropertySetting;
-                udaName = setting.Value;
-                udaType = setting.UdaKind;
-                property = firstPropertySetting.PropertyToSet;
-                offset = 0.0;
-                ApplyNumberingProperty(target, udaName, udaType, property, offset);
+                ApplyNumberingProperty(part, firstPropertySetting.Value, firstPropertySetting.UdaKind, firstPropertySetting.PropertyToSet);
             }
 
             if (secondPropertySetting.Enabled)
             {
-                setting = secondPropertySetting;
-                udaName = setting.Value;
-                udaType = setting.UdaKind;
-                property = secondPropertySetting.PropertyToSet;
-                offset = 0.0;
-                ApplyNumberingProperty(target, udaName, udaType, property, offset);
+                ApplyNumberingProperty(part, secondPropertySetting.Value, secondPropertySetting.UdaKind, secondPropertySetting.PropertyToSet);
             }
 
             if (thirdPropertySetting.Enabled)
             {
-                setting = thirdPropertySetting;
-                udaName = setting.Value;
-                udaType = setting.UdaKind;
-                property = thirdPropertySetting.PropertyToSet;
-                offset = 0.0;
-                ApplyNumberingProperty(target, udaName, udaType, property, offset);
+                ApplyNumberingProperty(part, thirdPropertySetting.Value, thirdPropertySetting.UdaKind, thirdPropertySetting.PropertyToSet);
             }
 
             if (otherSetting.Enabled)
             {
-                setting = otherSetting;
-                udaName = setting.Value;
-                udaType = setting.UdaKind;
-                property = AppConstants.PartNumberingPropertyToSet.Other;
-                offset = otherUdaOffset;
-
-                ApplyNumberingProperty(target, udaName, udaType, property, offset);
+                ApplyNumberingProperty(part, otherSetting.Value, otherSetting.UdaKind, AppConstants.PartNumberingPropertyToSet.Other, otherUdaOffset);
             }
         }
 
         private void ApplyNumberingProperty(Part part, String udaName, AppConstants.UdaType udaType, AppConstants.PartNumberingPropertyToSet property, double offset = 0.0)
         {
-            String empty = "";
-            String value = empty;
+            String value = "";
 
             switch (property)
             {
@@ -351,45 +292,36 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
                     value = Convert.ToString(part.AssemblyNumber.StartNumber);
                     break;
                 case AppConstants.PartNumberingPropertyToSet.Name:
-                    bool hasName = part.GetReportProperty(StringResources.GetString(10057), ref value);
-
-                    if (!hasName)
+                    if (!part.GetReportProperty(StringResources.GetString(10057), ref value))
                     {
-                        value = Convert.ToString(part.Name);
+                        value = part.Name;
                     }
 
                     break;
                 case AppConstants.PartNumberingPropertyToSet.Profile:
-                    bool hasProfile = part.GetReportProperty(StringResources.GetString(10062), ref value);
-
-                    if (!hasProfile)
+                    if (!part.GetReportProperty(StringResources.GetString(10062), ref value))
                     {
-                        value = Convert.ToString(part.Profile.ProfileString);
+                        value = part.Profile.ProfileString;
                     }
 
                     break;
                 case AppConstants.PartNumberingPropertyToSet.Material:
-                    bool hasMaterial = part.GetReportProperty(StringResources.GetString(10102), ref value);
-
-                    if (!hasMaterial)
+                    if (!part.GetReportProperty(StringResources.GetString(10102), ref value))
                     {
-                        value = Convert.ToString(part.Material.MaterialString);
+                        value = part.Material.MaterialString;
                     }
 
                     break;
                 case AppConstants.PartNumberingPropertyToSet.Finish:
-                    bool hasFinish = part.GetReportProperty(StringResources.GetString(10111), ref value);
-
-                    if (!hasFinish)
+                    if (!part.GetReportProperty(StringResources.GetString(10111), ref value))
                     {
-                        value = Convert.ToString(part.Finish);
+                        value = part.Finish;
                     }
 
                     break;
                 case AppConstants.PartNumberingPropertyToSet.Length:
                     double length = 0.0;
-                    bool hasLength = part.GetReportProperty(StringResources.GetString(10086), ref length);
-                    if (!hasLength) break;
+                    if (!part.GetReportProperty(StringResources.GetString(10086), ref length)) break;
                     value = Convert.ToString(Math.Round(length, 1));
                     break;
                 case AppConstants.PartNumberingPropertyToSet.Weight:
@@ -441,7 +373,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
                     }
                     break;
                 default:
-                    value = empty;
+                    value = "";
                     break;
             }
             WriteUserProperty(part, udaName, udaType, value);
@@ -449,56 +381,55 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
         private void WriteUserProperty(Part part, String udaName, AppConstants.UdaType udaType, String value)
         {
-            for (bool success = true; success; success = false)
+            bool success = true;
+
+            try
             {
-                try
+                if (udaType == AppConstants.UdaType.String)
                 {
-                    if (udaType == AppConstants.UdaType.String)
+                    Hashtable doubleProperties = new Hashtable();
+                    part.GetDoubleUserProperties(ref doubleProperties);
+
+                    Hashtable integerProperties = new Hashtable();
+                    part.GetIntegerUserProperties(ref integerProperties);
+
+                    if (doubleProperties.ContainsKey(udaName))
                     {
-                        Hashtable doubleProperties = new Hashtable();
-                        part.GetDoubleUserProperties(ref doubleProperties);
+                        part.SetUserProperty(udaName, pelnovel.Constants.DEF);
+                    }
+                    else if (integerProperties.ContainsKey(udaName))
+                    {
+                        part.SetUserProperty(udaName, pelnovel.Constants.DEF);
+                    }
 
-                        Hashtable integerProperties = new Hashtable();
-                        part.GetIntegerUserProperties(ref integerProperties);
-
-                        if (doubleProperties.ContainsKey(udaName))
-                        {
-                            part.SetUserProperty(udaName, pelnovel.Constants.DEF);
-                        }
-                        else if (integerProperties.ContainsKey(udaName))
-                        {
-                            part.SetUserProperty(udaName, pelnovel.Constants.DEF);
-                        }
-
-                        success = part.SetUserProperty(udaName, value);
+                    success = part.SetUserProperty(udaName, value);
+                }
+                else
+                {
+                    if (udaType == AppConstants.UdaType.Float)
+                    {
+                        double doubleValue = Convert.ToDouble(value);
+                        success = part.SetUserProperty(udaName, doubleValue);
                     }
                     else
                     {
-                        if (udaType == AppConstants.UdaType.Float)
+                        if (udaType == AppConstants.UdaType.Integer || udaType == AppConstants.UdaType.Option)
                         {
-                            double doubleValue = Convert.ToDouble(value);
-                            success = part.SetUserProperty(udaName, doubleValue);
-                        }
-                        else
-                        {
-                            if (udaType == AppConstants.UdaType.Integer || udaType == AppConstants.UdaType.Option)
-                            {
-                                int intValue = Convert.ToInt32(value.Split(',', '.')[0]);
-                                success = part.SetUserProperty(udaName, intValue);
-                            }
+                            int intValue = Convert.ToInt32(value.Split(',', '.')[0]);
+                            success = part.SetUserProperty(udaName, intValue);
                         }
                     }
                 }
-                catch (Exception)
-                {
-                    success = false;
-                }
+            }
+            catch (Exception)
+            {
+                success = false;
+            }
 
-                if (!success)
-                {
-                    String message = String.Format(StringResources.GetString(9889), csLocalization.GetText(AppConstants.WarningTitle), part.Identifier.ID);
-                    Invoke(showExceptionDialog, message, ExceptionDialogBox.ExceptionDialogBoxButtons.CancelAndContinue);
-                }
+            if (!success)
+            {
+                String message = String.Format(StringResources.GetString(9889), csLocalization.GetText(AppConstants.WarningTitle), part.Identifier.ID);
+                Invoke(showExceptionDialog, message, ExceptionDialogBox.ExceptionDialogBoxButtons.CancelAndContinue);
             }
         }
 
@@ -569,8 +500,6 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
                     return;
                 }
 
-                Reinforcement candidate = selected.Current as Reinforcement;
-                if (candidate == null) continue;
                 Reinforcement reinforcement = selected.Current as Reinforcement;
                 if (reinforcement != null) reinforcements.Add(reinforcement);
             }
@@ -759,10 +688,10 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
                 ModelObject current = partReinforcements.Current;
 
                 if (current == null) continue;
-                if (collectedRebarIds.Contains(((Reinforcement)partReinforcements.Current).Identifier.ID)) continue;
+                if (collectedRebarIds.Contains(current.Identifier.ID)) continue;
 
-                reinforcements.Add(partReinforcements.Current as Reinforcement);
-                collectedRebarIds.Add(((Reinforcement)partReinforcements.Current).Identifier.ID);
+                reinforcements.Add(current as Reinforcement);
+                collectedRebarIds.Add(current.Identifier.ID);
             }
         }
 
@@ -798,7 +727,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
             {
                 Reinforcement reinforcement = objects.Current as Reinforcement;
                 if (reinforcement == null) continue;
-                reinforcements.Add(objects.Current as Reinforcement);
+                reinforcements.Add(reinforcement);
             }
         }
 
