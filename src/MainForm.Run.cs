@@ -220,8 +220,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
         private void CopyMainPartProperty(int i)
         {
             AssemblyEntry entry = assemblyEntries[i];
-            bool bHasValue = ResolvePropertyValue(entry.MainPart);
-            if (!bHasValue)
+            if (!ResolvePropertyValue(entry.MainPart))
             {
                 var message = string.Format(StringResources.GetString(9889),
                     csLocalization.GetText(AppConstants.MainPartValueTitle), entry.MainPart.Identifier.ID);
@@ -331,13 +330,11 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
             {
                 if (rebarSeparatorBefore != StringResources.GetString(9657))
                 {
-                    var pos = rebarSeparatorBefore.Length - 1;
-                    prefixString = rebarSeparatorBefore.Substring(pos, 1);
+                    prefixString = rebarSeparatorBefore.Substring(rebarSeparatorBefore.Length - 1, 1);
                 }
                 if (rebarSeparatorAfter != StringResources.GetString(9657))
                 {
-                    var pos = rebarSeparatorAfter.Length - 1;
-                    postfixString = rebarSeparatorAfter.Substring(pos, 1);
+                    postfixString = rebarSeparatorAfter.Substring(rebarSeparatorAfter.Length - 1, 1);
                 }
             }
 
@@ -347,8 +344,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
             {
                 var part = partEntries[i].Part;
                 part.Select();
-                int value = part.PourPhase;
-                mainResult = value.ToString();
+                mainResult = part.PourPhase.ToString();
             }
 
             // Iterate in rebar list
@@ -377,7 +373,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
                     Tekla.Structures.Model.Phase phase;
 
                     if ((reinforcements[j] != null) &&
-                        ((ModelObject)reinforcements[j]).GetPhase(out phase))
+                        reinforcements[j].GetPhase(out phase))
                     {
                         mainResult = rebarAction == AppConstants.RebarAction.AddPhaseNumber ? phase.PhaseNumber.ToString() : phase.PhaseName;
                     }
@@ -385,26 +381,15 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
                 else if (rebarAction == AppConstants.RebarAction.AddModelOrganiserStorey)
                 {
                     mainResult = String.Empty;
-                    if (reinforcements[j] is SingleRebar)
+                    if (reinforcements[j] is SingleRebar || reinforcements[j] is BaseRebarGroup || reinforcements[j] is RebarStrand)
                     {
-                        ((ModelObject)(reinforcements[j] as SingleRebar)).GetReportProperty(StringResources.GetString(10019),
-                            ref mainResult);
-                    }
-                    else if (reinforcements[j] is BaseRebarGroup)
-                    {
-                        ((ModelObject)(reinforcements[j] as BaseRebarGroup)).GetReportProperty(StringResources.GetString(10019),
-                            ref mainResult);
-                    }
-                    else if (reinforcements[j] is RebarStrand)
-                    {
-                        ((ModelObject)(reinforcements[j] as RebarStrand)).GetReportProperty(StringResources.GetString(10019),
-                            ref mainResult);
+                        reinforcements[j].GetReportProperty(StringResources.GetString(10019), ref mainResult);
                     }
                 }
                 else if (rebarAction == AppConstants.RebarAction.AddRebarUDA)
                 {
                     mainResult = String.Empty;
-                    ((ModelObject)reinforcements[j]).GetReportProperty(rebarActionText, ref mainResult);
+                    reinforcements[j].GetReportProperty(rebarActionText, ref mainResult);
                 }
                 else if (i < 0 && rebarAction == AppConstants.RebarAction.AddPourPhase)
                 {
@@ -412,8 +397,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
                     {
                         Part part = reinforcements[j].Father as Part;
                         part.Select();
-                        int value = part.PourPhase;
-                        mainResult = value.ToString();
+                        mainResult = part.PourPhase.ToString();
                     }
                     else
                         mainResult = "";
@@ -431,17 +415,15 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
                     if (reinforcements[j] != null)
                     {
                         Tekla.Structures.Model.Phase phase;
-                        if (((ModelObject)reinforcements[j]).GetPhase(out phase))
+                        if (reinforcements[j].GetPhase(out phase))
                         {
-                            var value = phase.PhaseNumber;
-                            var aStr = value.ToString(CultureInfo.InvariantCulture);
-                            ((ModelObject)reinforcements[j]).SetUserProperty(StringResources.GetString(9886), aStr);
+                            reinforcements[j].SetUserProperty(StringResources.GetString(9886), phase.PhaseNumber.ToString(CultureInfo.InvariantCulture));
                         }
                     }
                 }
 
                 if (!(reinforcements[j] is RebarMesh))
-                    ((ModelObject)reinforcements[j]).Modify();
+                    reinforcements[j].Modify();
             }
         }
 
@@ -454,87 +436,87 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
             List<Part> allAdjacentParts = assemblyEntries[i].Secondaries;
             allAdjacentParts.Add(assemblyEntries[i].MainPart);
 
-            string s_paternMark = string.Empty;
-            ((ModelObject)assemblyEntries[i].MainPart).GetReportProperty(StringResources.GetString(10076), ref s_paternMark);
+            string mainPartPosition = string.Empty;
+            assemblyEntries[i].MainPart.GetReportProperty(StringResources.GetString(10076), ref mainPartPosition);
 
-            List<List<Part>> updatedPartLists;
-            var updatedResults = GroupPartsByReport(allAdjacentParts, s_paternMark,
-                out updatedPartLists);
+            List<List<Part>> partLists;
+            var valueLists = GroupPartsByReport(allAdjacentParts, mainPartPosition,
+                out partLists);
 
-            for (int j = 0; j < updatedPartLists.Count; j++)
+            for (int j = 0; j < partLists.Count; j++)
             {
-                updatedPartLists[j].Sort(ComparePartsByReport);
+                partLists[j].Sort(ComparePartsByReport);
                 if (workflowReorder == AppConstants.WorkflowReorder.YesAscending)
-                    updatedResults[j].Sort(CompareIntAscending);
+                    valueLists[j].Sort(CompareIntAscending);
                 else
-                    updatedResults[j].Sort(CompareIntDescending);
-                for (int k = 0; k < updatedPartLists[j].Count; k++)
+                    valueLists[j].Sort(CompareIntDescending);
+                for (int k = 0; k < partLists[j].Count; k++)
                 {
-                    WriteUserProperty(updatedPartLists[j][k], targetUdaName, targetUdaType,
-                        updatedResults[j][k].ToString());
+                    WriteUserProperty(partLists[j][k], targetUdaName, targetUdaType,
+                        valueLists[j][k].ToString());
                 }
             }
         }
 
         //-------------------------------------
-        // GroupPartsByReport(List<Part> weldGroup, string s_paternMark, out List<List<Part>> welds_lists)
+        // GroupPartsByReport(List<Part> parts, string mainPartPosition, out List<List<Part>> partLists)
         //-------------------------------------
-        private List<List<int>> GroupPartsByReport(List<Part> weldGroup, string s_paternMark,
-            out List<List<Part>> welds_lists)
+        private List<List<int>> GroupPartsByReport(List<Part> parts, string mainPartPosition,
+            out List<List<Part>> partLists)
         {
-            welds_lists = new List<List<Part>>();
-            welds_lists.Add(new List<Part>());
-            string ss = String.Empty;
+            partLists = new List<List<Part>>();
+            partLists.Add(new List<Part>());
+            string position = String.Empty;
 
-            List<string> assemblyNamesList = new List<string>(new string[] { s_paternMark });
-            int results = 0;
-            List<List<int>> refinements = new List<List<int>>();
-            refinements.Add(new List<int>());
+            List<string> positions = new List<string>(new string[] { mainPartPosition });
+            int value = 0;
+            List<List<int>> valueLists = new List<List<int>>();
+            valueLists.Add(new List<int>());
 
-            for (int i = 0; i < weldGroup.Count; i++)
+            for (int i = 0; i < parts.Count; i++)
             {
-                ((ModelObject)weldGroup[i]).GetReportProperty(StringResources.GetString(10076), ref ss);
+                parts[i].GetReportProperty(StringResources.GetString(10076), ref position);
                 string udaString = String.Empty;
-                bool b_modification_result2 = false;
+                bool hasValue = false;
 
                 // Local UDA
                 if (TryGetUdaValue(
-                    weldGroup[i], valuesUdaType, valuesUdaName, out udaString))
+                    parts[i], valuesUdaType, valuesUdaName, out udaString))
                 {
-                    results = Convert.ToInt32(udaString.Split(',', '.')[0], CultureInfo.InvariantCulture);
-                    b_modification_result2 = true;
+                    value = Convert.ToInt32(udaString.Split(',', '.')[0], CultureInfo.InvariantCulture);
+                    hasValue = true;
                 }
                 else // UDA (double, int or string)
                 {
-                    b_modification_result2 = TryGetNumericProperty(weldGroup[i], valuesUdaName, out results);
+                    hasValue = TryGetNumericProperty(parts[i], valuesUdaName, out value);
                 }
 
-                if (b_modification_result2)
+                if (hasValue)
                 {
-                    if (ss != s_paternMark)
+                    if (position != mainPartPosition)
                     {
-                        if (assemblyNamesList.Contains(ss))
+                        if (positions.Contains(position))
                         {
-                            int i_ref = assemblyNamesList.IndexOf(ss);
-                            welds_lists[i_ref].Add(weldGroup[i]);
-                            refinements[i_ref].Add(results);
+                            int index = positions.IndexOf(position);
+                            partLists[index].Add(parts[i]);
+                            valueLists[index].Add(value);
                         }
                         else
                         {
-                            assemblyNamesList.Add(ss);
-                            welds_lists.Add(new List<Part>(new Part[] { weldGroup[i] }));
-                            refinements.Add(new List<int>(new int[] { results }));
+                            positions.Add(position);
+                            partLists.Add(new List<Part>(new Part[] { parts[i] }));
+                            valueLists.Add(new List<int>(new int[] { value }));
                         }
                     }
                     else
                     {
-                        welds_lists[0].Add(weldGroup[i]);
-                        refinements[0].Add(results);
+                        partLists[0].Add(parts[i]);
+                        valueLists[0].Add(value);
                     }
                 }
             }
 
-            return refinements;
+            return valueLists;
         }
 
         //-------------------------------------
@@ -542,34 +524,34 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
         //-------------------------------------
         private bool TryGetNumericProperty(Part part, string udaName, out int udaValue)
         {
-            bool bUdaModificationResult;
+            bool found;
             udaValue = 0;
 
-            Hashtable ht_doubleUDAs = new Hashtable();
-            part.GetDoubleUserProperties(ref ht_doubleUDAs);
-            Hashtable ht_intUDAs = new Hashtable();
-            bool b_getintUDAs = part.GetIntegerUserProperties(ref ht_intUDAs);
+            Hashtable doubleUdas = new Hashtable();
+            part.GetDoubleUserProperties(ref doubleUdas);
+            Hashtable intUdas = new Hashtable();
+            part.GetIntegerUserProperties(ref intUdas);
 
-            if (ht_doubleUDAs.Contains(udaName))
+            if (doubleUdas.Contains(udaName))
             {
-                double d_modificationResult = 0;
-                bUdaModificationResult = part.GetUserProperty(udaName, ref d_modificationResult);
-                udaValue = Convert.ToInt32(d_modificationResult);
+                double doubleValue = 0;
+                found = part.GetUserProperty(udaName, ref doubleValue);
+                udaValue = Convert.ToInt32(doubleValue);
             }
-            else if (ht_intUDAs.Contains(udaName))
+            else if (intUdas.Contains(udaName))
             {
-                bUdaModificationResult = part.GetUserProperty(udaName, ref udaValue);
+                found = part.GetUserProperty(udaName, ref udaValue);
             }
             else
             {
-                string stringUDAModificationResult = "";
-                bUdaModificationResult = part.GetUserProperty(udaName, ref stringUDAModificationResult);
+                string stringValue = "";
+                found = part.GetUserProperty(udaName, ref stringValue);
 
-                if (stringUDAModificationResult != String.Empty & bUdaModificationResult)
-                    udaValue = Convert.ToInt32(stringUDAModificationResult.Split(',', '.')[0]);
+                if (stringValue != String.Empty && found)
+                    udaValue = Convert.ToInt32(stringValue.Split(',', '.')[0]);
             }
 
-            return bUdaModificationResult;
+            return found;
         }
 
         //-------------------------------------
@@ -579,9 +561,9 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
         {
             int result = 0;
             int numX = 0;
-            ((ModelObject)x).GetReportProperty(sortUdaName, ref numX);
+            x.GetReportProperty(sortUdaName, ref numX);
             int numY = 0;
-            ((ModelObject)y).GetReportProperty(sortUdaName, ref numY);
+            y.GetReportProperty(sortUdaName, ref numY);
             if (numX < numY)
             {
                 result = -1;
@@ -601,9 +583,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
         private int CompareIntAscending(int x, int y)
         {
             int result = 0;
-            int xInt = x;
-            int yInt = y;
-            if (xInt < yInt)
+            if (x < y)
             {
                 result = -1;
             }
@@ -622,15 +602,13 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
         private int CompareIntDescending(int x, int y)
         {
             int result = 0;
-            int xInt = x;
-            int yInt = y;
-            if (xInt < yInt)
+            if (x < y)
             {
                 result = 1;
             }
             else
             {
-                if (xInt > yInt)
+                if (x > y)
                     result = -1;
             }
 
@@ -642,9 +620,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
         //-----
         private void RunNumbering()
         {
-            int numb_waitms = 500;
-
-            Thread.Sleep(numb_waitms);
+            Thread.Sleep(500);
 
             // reset all variables to default
             runModel = new Model();
