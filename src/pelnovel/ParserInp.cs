@@ -20,15 +20,15 @@ namespace pelnovel
 
         public ParserInp(Model model, List<TSModelObjectTypes> searchingObjects = null, List<String> pathList = null)
         {
-            mi = model.GetInfo();
-            modelPathList = new List<string>();
-            udaList = new Dictionary<string, List<TargetTypes>>();
+            modelInfo = model.GetInfo();
+            parsedFolders = new List<string>();
+            udaTypes = new Dictionary<string, List<TargetTypes>>();
             checkedDirs = new List<string>();
-            scanningObjs = new List<string>();
+            objectTypes = new List<string>();
 
             if (searchingObjects != null)
                 for (int i = 0; i < searchingObjects.Count; i++)
-                    scanningObjs.Add(searchingObjects[i].ToString());
+                    objectTypes.Add(searchingObjects[i].ToString());
 
             if (pathList != null && pathList.Count > 0)
                 ParseUda(pathList);
@@ -40,10 +40,10 @@ namespace pelnovel
         {
             for (int i = 0; i < paths.Count; i++)
             {
-                if (!modelPathList.Contains(paths[i]))
+                if (!parsedFolders.Contains(paths[i]))
                 {
-                    modelPathList.Add(paths[i]);
-                    ParserFile(paths[i]);
+                    parsedFolders.Add(paths[i]);
+                    ParseFile(paths[i]);
                 }
             }
         }
@@ -51,11 +51,11 @@ namespace pelnovel
         private void ParseUda()
         {
             // Model folder
-            String currentPath = mi.ModelPath;
+            String currentPath = modelInfo.ModelPath;
             if (currentPath != string.Empty)
             {
-                modelPathList.Add(currentPath);
-                ParserFile(currentPath);
+                parsedFolders.Add(currentPath);
+                ParseFile(currentPath);
             }
 
             // Folder where root Environment files are
@@ -66,10 +66,10 @@ namespace pelnovel
                 string[] entries = currentPath.Split(';');
                 for (int i = 0; i < entries.Length; i++)
                 {
-                    if (entries[i] != string.Empty && modelPathList.Contains(entries[i]) == false)
+                    if (entries[i] != string.Empty && parsedFolders.Contains(entries[i]) == false)
                     {
-                        modelPathList.Add(entries[i]);
-                        ParserFile(entries[i]);
+                        parsedFolders.Add(entries[i]);
+                        ParseFile(entries[i]);
                     }
                 }
             }
@@ -82,10 +82,10 @@ namespace pelnovel
                 string[] entries = currentPath.Split(';');
                 for (int i = 0; i < entries.Length; i++)
                 {
-                    if (entries[i] != string.Empty && modelPathList.Contains(entries[i]) == false)
+                    if (entries[i] != string.Empty && parsedFolders.Contains(entries[i]) == false)
                     {
-                        modelPathList.Add(entries[i]);
-                        ParserFile(entries[i]);
+                        parsedFolders.Add(entries[i]);
+                        ParseFile(entries[i]);
                     }
                 }
             }
@@ -98,30 +98,30 @@ namespace pelnovel
                 string[] entries = currentPath.Split(';');
                 for (int i = 0; i < entries.Length; i++)
                 {
-                    if (entries[i] != string.Empty && modelPathList.Contains(entries[i]) == false)
+                    if (entries[i] != string.Empty && parsedFolders.Contains(entries[i]) == false)
                     {
-                        modelPathList.Add(entries[i]);
-                        ParserFile(entries[i]);
+                        parsedFolders.Add(entries[i]);
+                        ParseFile(entries[i]);
                     }
                 }
             }
  
             // Folder where the attribute file is
             currentPath = String.Empty;
-            Tekla.Structures.TeklaStructuresFiles tss = new Tekla.Structures.TeklaStructuresFiles(mi.ModelPath);
-            FileInfo tsFI = tss.GetAttributeFile(".olt");
-            if (tsFI != null)
+            Tekla.Structures.TeklaStructuresFiles teklaStructuresFiles = new Tekla.Structures.TeklaStructuresFiles(modelInfo.ModelPath);
+            FileInfo attributeFile = teklaStructuresFiles.GetAttributeFile(".olt");
+            if (attributeFile != null)
             {
-                currentPath = tsFI.DirectoryName;
+                currentPath = attributeFile.DirectoryName;
                 if (currentPath != string.Empty)
                 {
                     string[] entries = currentPath.Split(';');
                     for (int i = 0; i < entries.Length; i++)
                     {
-                        if (entries[i] != string.Empty && modelPathList.Contains(entries[i]) == false)
+                        if (entries[i] != string.Empty && parsedFolders.Contains(entries[i]) == false)
                         {
-                            modelPathList.Add(entries[i]);
-                            ParserFile(entries[i]);
+                            parsedFolders.Add(entries[i]);
+                            ParseFile(entries[i]);
                         }
                     }
                 }
@@ -135,10 +135,10 @@ namespace pelnovel
                 string[] entries = currentPath.Split(';');
                 for (int i = 0; i < entries.Length; i++)
                 {
-                    if (entries[i] != string.Empty && modelPathList.Contains(entries[i]) == false)
+                    if (entries[i] != string.Empty && parsedFolders.Contains(entries[i]) == false)
                     {
-                        modelPathList.Add(entries[i]);
-                        ParserFile(entries[i]);
+                        parsedFolders.Add(entries[i]);
+                        ParseFile(entries[i]);
                     }
                 }
             }
@@ -147,7 +147,7 @@ namespace pelnovel
         public bool GetUdaType(String udaName, out TargetTypes udaType)
         {
             udaType = TargetTypes.STRING;
-            if (modelPathList.Count > 0)
+            if (parsedFolders.Count > 0)
                 return HasTargetType(udaName, out udaType);
             return false;
         }
@@ -164,7 +164,7 @@ namespace pelnovel
             return attText;
         }
 
-        private static String FixNameDescription(String input, bool fixNewLine = false)
+        private static String RemoveComments(String input, bool fixNewLine = false)
         {
             string newStr = String.Empty;
             newStr = System.Text.RegularExpressions.Regex.Replace(
@@ -195,23 +195,23 @@ namespace pelnovel
             return newStr;
         }
 
-        private void ParserFile(String path)
+        private void ParseFile(String path)
         {
             // Folder with the files
             if (Directory.Exists(path))
                 if (File.Exists(path + @"\attributes"))
                 {
-                    String doc_ = FixNameDescription(LoadFile(path));
+                    String text = RemoveComments(LoadFile(path));
 
                     String name;
                     TargetTypes type = TargetTypes.STRING;
-                    String bufferName = String.Empty;
-                    int condDepht = 0;
-                    List<String> unwId = new List<string>();
-                    unwId.Add("#if");
-                    unwId.Add("#endif");
+                    String objectType = String.Empty;
+                    int conditionDepth = 0;
+                    List<String> conditionKeywords = new List<string>();
+                    conditionKeywords.Add("#if");
+                    conditionKeywords.Add("#endif");
 
-                    String[] lines = doc_.Split(new String[] { "\r\n", "\n" }, System.StringSplitOptions.RemoveEmptyEntries);
+                    String[] lines = text.Split(new String[] { "\r\n", "\n" }, System.StringSplitOptions.RemoveEmptyEntries);
                     for (int i = 0; i < lines.Length; i++)
                     {
                         String[] items = lines[i].Split(new char[] { '(' }, 2, System.StringSplitOptions.RemoveEmptyEntries);
@@ -225,19 +225,19 @@ namespace pelnovel
                         // Searching #if #endif
                         if (items[0] == "#if")
                         {
-                            condDepht++;
+                            conditionDepth++;
                         }
                         else if (items[0] == "#endif")
                         {
-                            condDepht--;
+                            conditionDepth--;
                         }
-                        else if (condDepht == 0 && items[0] != String.Empty && !unwId.Contains(items[0]))
+                        else if (conditionDepth == 0 && items[0] != String.Empty && !conditionKeywords.Contains(items[0]))
                         {
-                            bufferName = items[0];
+                            objectType = items[0];
                         }
 
                         // Found #define
-                        if ((scanningObjs.Count == 0 || scanningObjs.Contains(bufferName)) && (items[0].Equals("#DEFINE") || items[0].Equals("#define")))
+                        if ((objectTypes.Count == 0 || objectTypes.Contains(objectType)) && (items[0].Equals("#DEFINE") || items[0].Equals("#define")))
                         {
                             String[] temp = items[1].Split(new string[] { "\"" }, System.StringSplitOptions.RemoveEmptyEntries);
                             name = temp[0];
@@ -249,18 +249,18 @@ namespace pelnovel
 
                             // Get type
                             temp[2] = temp[2].Replace(" ", String.Empty).Replace("\t", String.Empty);
-                            type = GetType(temp[2].ToLower());
+                            type = ToTargetType(temp[2].ToLower());
 
-                            if (!udaList.ContainsKey(name))
+                            if (!udaTypes.ContainsKey(name))
                             {
                                 List<TargetTypes> tempList = new List<TargetTypes>();
                                 tempList.Add(type);
-                                udaList.Add(name, tempList);
+                                udaTypes.Add(name, tempList);
                             }
                             else
                             {
-                                if (!udaList[name].Contains(type))
-                                    udaList[name].Add(type);
+                                if (!udaTypes[name].Contains(type))
+                                    udaTypes[name].Add(type);
                             }
                         }
                     }
@@ -269,13 +269,13 @@ namespace pelnovel
         bool HasTargetType(String udaName, out TargetTypes type)
         {
             type = TargetTypes.STRING;
-            if (!udaList.ContainsKey(udaName))
+            if (!udaTypes.ContainsKey(udaName))
                 return false;
-            type = udaList[udaName][0];
+            type = udaTypes[udaName][0];
             return true;
         }
 
-        private static TargetTypes GetType(String str)
+        private static TargetTypes ToTargetType(String str)
         {
             if (str == null)
                 return TargetTypes.STRING;
@@ -325,11 +325,11 @@ namespace pelnovel
             return TargetTypes.STRING;
         }
 
-        private ModelInfo mi;
-        private List<String> modelPathList;
-        private Dictionary<String, List<TargetTypes>> udaList;
+        private ModelInfo modelInfo;
+        private List<String> parsedFolders;
+        private Dictionary<String, List<TargetTypes>> udaTypes;
         private List<String> checkedDirs;
-        List<String> scanningObjs;
+        List<String> objectTypes;
     }
 };
 
