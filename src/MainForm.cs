@@ -407,15 +407,15 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
             return false;
         }
 
-        private void ApplyPhaseFormat(ref string prefix, int phaseNumber, int mode, string format, string options)
+        private void ApplyPhaseFormat(ref string prefix, int phaseNumber, int mode, string format, string separatorChoice)
         {
             StringBuilder builder = new StringBuilder(40);
             string separator;
 
-            if (options == StringResources.GetString(9657))
+            if (separatorChoice == StringResources.GetString(9657))
                 separator = "";
             else
-                separator = options.Substring(options.Length - 1, 1);
+                separator = separatorChoice.Substring(separatorChoice.Length - 1, 1);
 
             if (mode == 1)
             {
