@@ -27,6 +27,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
 
                 // Start model numbering
                 m_UserClickedCancelButton = false;                    
+                DisposeRunDialogs();
                 progressDialog = new ProgressDialogBox();
                 progressDialog.SetParentForm(this, csLocalization);
 
@@ -318,7 +319,21 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                DisposeRunDialogs();
+            }
             base.Dispose(disposing);
+        }
+
+        // The dialogs of the last run, released when the next run or the window replaces them.
+        private void DisposeRunDialogs()
+        {
+            if (progressDialog != null)
+            {
+                progressDialog.Dispose();
+                exceptionDialog.Dispose();
+            }
         }
     }
 }
