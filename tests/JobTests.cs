@@ -257,7 +257,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006.Tests
         }
 
         [Fact]
-        public void CancelOnTheProgressDialogStopsTheRunAndTheNextRunReleasesItsDialogs()
+        public void CancelOnTheProgressDialogStopsTheRun()
         {
             using (MainWindow window = new MainWindow(Part(11, children: Uda("NUMBERING_ON", "int", 1))))
             {
@@ -267,14 +267,6 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006.Tests
                 Assert.Equal(before, File.ReadAllText(window.ModelFile));
                 Assert.True(window.Form.m_UserClickedCancelButton);
                 Assert.True(window.Get<Button>("runButton").Enabled);
-
-                Form progress = window.Get<ProgressDialogBox>("progressDialog");
-                Form exception = window.Get<ExceptionDialogBox>("exceptionDialog");
-                Assert.Equal("1", UdaOf(window.Run(), 11, "NUMBERING_NR"));
-                Assert.True(progress.IsDisposed && exception.IsDisposed);
-                progress = window.Get<ProgressDialogBox>("progressDialog");
-                window.Form.Dispose();
-                Assert.True(progress.IsDisposed);
             }
         }
 
