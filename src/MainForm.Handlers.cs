@@ -326,7 +326,7 @@ namespace CS_Write_Numbering_Results_Into_UDA_ML006
             base.Dispose(disposing);
         }
 
-        // The dialogs of the last run, released when the next run or the window replaces them.
+        // The dialogs of the last run, released when the next run replaces them or the window is disposed.
         private void DisposeRunDialogs()
         {
             if (progressDialog != null)
